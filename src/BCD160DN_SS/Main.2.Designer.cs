@@ -26,7 +26,7 @@ namespace BCD160DN_SS
                         result = true;
                         if (string.IsNullOrEmpty(FileName))
                         {
-                            if (Settings.TargetModel == TargetModel.BCD160DN)
+                            if (Settings.TargetModel == TargetFamily.BCD160DN)
                             {
                                 saveFileDialog.Filter = "BCD160DN SS(*.bcd160dn_ss)|*.bcd160dn_ss";
                             }
@@ -68,7 +68,7 @@ namespace BCD160DN_SS
         {
             try
             {
-                if (Settings.TargetModel == TargetModel.BCD160DN)
+                if (Settings.TargetModel == TargetFamily.BCD160DN)
                 {
                     openFileDialog1.Filter = "BCD160DN SS(*.bcd160dn_ss)|*.bcd160dn_ss";
                 }
@@ -96,7 +96,7 @@ namespace BCD160DN_SS
             EndEdit();
             if (string.IsNullOrEmpty(FileName))
             {
-                if (Settings.TargetModel == TargetModel.BCD160DN)
+                if (Settings.TargetModel == TargetFamily.BCD160DN)
                 {
                     saveFileDialog.Filter = "BCD160DN SS(*.bcd160dn_ss)|*.bcd160dn_ss";
                 }
@@ -128,7 +128,7 @@ namespace BCD160DN_SS
 
         private void saveAsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (Settings.TargetModel == TargetModel.BCD160DN)
+            if (Settings.TargetModel == TargetFamily.BCD160DN)
             {
                 saveFileDialog.Filter = "BCD160DN SS(*.bcd160dn_ss)|*.bcd160dn_ss";
             }
@@ -305,6 +305,16 @@ namespace BCD160DN_SS
 
         private void TargetModelStatusLabel_Click(object sender, EventArgs e)
         {
+            // The data being edited belongs to the current model, so it is offered for saving
+            // before the model changes; the pages are then rebuilt for the new model.
+            if (ConfirmAndSave())
+            {
+                OptionModelForm form = new OptionModelForm();
+                if (form.ShowDialog() == DialogResult.OK)
+                {
+                    Initialize();
+                }
+            }
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Calvelin.Parameters;
 
 namespace Calvelin.Scaner.SS
 {

@@ -60,7 +60,7 @@ namespace Calvelin.Scaner.SS {
 
             // The model is read only at construction. The default opening message follows the
             // model set before this node is built, and a later model change does not alter it.
-            if (Settings.TargetModel == ScannerModel.BCD160DN) {
+            if (Settings.TargetModel == TargetFamily.BCD160DN) {
                 OpeningMessage[0] = new OpeningMessageItem(this, "Calvelin Bearcat");
                 OpeningMessage[1] = new OpeningMessageItem(this, "BCD160DN");
                 OpeningMessage[2] = new OpeningMessageItem(this, "");
@@ -205,7 +205,7 @@ namespace Calvelin.Scaner.SS {
 
             // VOL and SQL are sent only to the BCD160DN. For the other model, Volume and Squelch
             // are kept in the file but never reach the device.
-            if (Settings.TargetModel == ScannerModel.BCD160DN) {
+            if (Settings.TargetModel == TargetFamily.BCD160DN) {
                 SioCommand = "VOL";
                 SioItems = new ItemClass[] { Volume };
                 base.WriteToTarget(worker, e, rmt);
@@ -271,7 +271,7 @@ namespace Calvelin.Scaner.SS {
             ReceiveFromTarget(rmt, SioCommand, SioItems);
 
             // Volume and Squelch are not read from the BCD260DN and keep their defaults.
-            if (Settings.TargetModel == ScannerModel.BCD160DN) {
+            if (Settings.TargetModel == TargetFamily.BCD160DN) {
                 SioCommand = "VOL";
                 SioItems = new ItemClass[] { Volume };
                 ReceiveFromTarget(rmt, SioCommand, SioItems);

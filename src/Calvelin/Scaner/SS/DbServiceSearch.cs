@@ -167,15 +167,9 @@ namespace Calvelin.Scaner.SS
         private ss_ServiceRange SearchBank(int bankno)
         {
             //バンクNO 2-27
-            if ((bankno >= 1) && (bankno <= 27) && (BankList.Count > (bankno - 1 - 1)))
-            {
-                // Maps id to list position as id - 2, because ids start at 2. This matches only
-                // while the list holds every band in id order. Id 27 sits before id 14, and some
-                // bands are skipped on models other than BCD260DN, so ids past that point land on
-                // other entries. An id of 1 gives index -1 and throws.
-                return BankList[bankno - 1 - 1];
-            }
-            return null;
+            // The band is found by its id, not by its list position: id 27 sits before id 14, and
+            // bands skipped on models other than BCD260DN are not in the list at all.
+            return BankList.Find(bank => bank.MyId.Value == bankno);
         }
 
         public override void ReadFromTarget(BackgroundWorker worker, DoWorkEventArgs e, Remote rmt)

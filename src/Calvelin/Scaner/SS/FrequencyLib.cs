@@ -50,12 +50,6 @@ namespace Calvelin.Scaner.SS
 
             // Check validity
             int cnt = FrequencyTable.Length / 2;
-            // BCD536T ?
-            if (Settings.TargetModel == TargetFamily.BCD536T)
-            {
-                // Do not accept the last range
-                cnt--;
-            }
             // Bands are inclusive at both ends; the first band that contains the value ends the
             // search, so overlapping rows do no harm.
             for (int i = 0; i < cnt; i++)

@@ -63,7 +63,7 @@ namespace Calvelin.Scaner.SS
                 ParamDb_Node prmDbNode = item.owner;
                 // The duplicate check runs only after the value passes validation, and only when
                 // the owner's name tag cares about duplicates.
-                if (prmDbNode.NameTag.DuplicationLevel != DuplicationDiscrimination.DontCare)
+                if (prmDbNode.NameTag.DuplicationLevel != DuplicateAlert.NoProblem)
                 {
                     bDuplicated = prmDbNode.CheckDuplicationNameTag(data, true);
                 }

@@ -46,6 +46,7 @@ namespace Calvelin.Scaner.SS {
         RemoteInvalidResponse,
         ConfirmRemoveAllFrequencies,
         OverLimit_Frequencies,
+        None,
     }
 
     public enum SntlMsgLevel {

@@ -48,7 +48,7 @@ namespace Calvelin.Scaner.SS
         {
             switch (NameTag.DuplicationLevel)
             {
-                case DuplicateAlert.Ok:
+                case DuplicateAlert.NoProblem:
                     return false;
             }
             return false;
