@@ -46,6 +46,7 @@ namespace BCD160DN_SS
                 if (!string.IsNullOrEmpty(settingsName) && File.Exists(settingsName))
                 {
                     Database.Load(settingsName);
+                    this.FileName = settingsName;
                     this.SetToControl();
                     this.ModifyTitle();
                 }

@@ -48,7 +48,7 @@ namespace Calvelin.Scaner.SS {
             this.grid.Columns.Clear();
 
             TChildren template = (this.items.Count > 0) ? this.items[0] : new TChildren();
-            int charWidth = TextRenderer.MeasureText("0", this.grid.Font).Width;
+            int charWidth = TextRenderer.MeasureText("0000000000", this.grid.Font).Width / 10;
 
             foreach (ItemClass item in template.EditorItems) {
                 DataGridViewColumn column;

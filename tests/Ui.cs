@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace BCD160DN_SS.Tests
+{
+    /// <summary>
+    /// Answers, in turn, each modal dialog that comes to the top while it lives, so that no test
+    /// is left waiting on one; a dialog with no answer left is cancelled. Texts holds what each
+    /// dialog said (a message box's message, else its title).
+    /// </summary>
+    sealed class Dialogs : IDisposable
+    {
+        readonly Queue<Action<Form>> answers;
+        readonly Timer timer = new Timer();
+        readonly List<Form> seen = new List<Form>();
+        public readonly List<string> Texts = new List<string>();
+
+        public Dialogs(params Action<Form>[] answers)
+        {
+            this.answers = new Queue<Action<Form>>(answers);
+            timer.Interval = 100;
+            timer.Tick += Tick;
+            timer.Start();
+        }
+
+        void Tick(object sender, EventArgs e)
+        {
+            Form top = Application.OpenForms.Cast<Form>().ToArray().LastOrDefault(f => f.Modal && f.Visible);
+            if (top == null || seen.Contains(top))
+                return;
+            seen.Add(top);
+            FieldInfo message = top.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            Texts.Add(message != null ? (string)message.GetValue(top) : top.Text);
+            if (answers.Count > 0)
+                answers.Dequeue()(top);
+            else
+                top.DialogResult = DialogResult.Cancel;
+        }
+
+        public static Action<Form> Press(DialogResult result)
+        {
+            return f => f.DialogResult = result;
+        }
+
+        /// <summary>Leaves the dialog open (a progress box closes itself).</summary>
+        public static readonly Action<Form> Wait = f => { };
+
+        public static readonly Action<Form> Accept = f => ((Button)f.AcceptButton).PerformClick();
+
+        public void Dispose()
+        {
+            timer.Stop();
+            timer.Dispose();
+        }
+    }
+
+    static class Ui
+    {
+        public static T Get<T>(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                if (f != null)
+                    return (T)f.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        /// <summary>Pumps the message loop until the condition holds or the time is up.</summary>
+        public static bool Until(Func<bool> condition, int milliseconds = 20000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!condition() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            return condition();
+        }
+
+        /// <summary>
+        /// Starts the main window as Program does, answering the opening dialog with the model.
+        /// </summary>
+        public static Main StartMain(int model)
+        {
+            Main main = new Main();
+            using (new Dialogs(f =>
+            {
+                Get<ComboBox>(f, "comboBox_Model").SelectedIndex = model;
+                Dialogs.Accept(f);
+            }))
+            {
+                main.Show();
+            }
+            return main;
+        }
+
+        /// <summary>Closes the main window, answering No to a save prompt.</summary>
+        public static void Close(Main main)
+        {
+            using (new Dialogs(Dialogs.Press(DialogResult.No)))
+            {
+                main.Close();
+            }
+            main.Dispose();
+        }
+    }
+}
