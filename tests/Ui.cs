@@ -37,10 +37,9 @@ namespace BCD160DN_SS.Tests
             seen.Add(top);
             FieldInfo message = top.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
             Texts.Add(message != null ? (string)message.GetValue(top) : top.Text);
-            if (answers.Count > 0)
-                answers.Dequeue()(top);
-            else
-                top.DialogResult = DialogResult.Cancel;
+            Action<Form> answer = answers.Count > 0 ? answers.Dequeue() : Press(DialogResult.Cancel);
+            // Queued, not run in the tick, so that a dialog the answer opens is answered in turn.
+            top.BeginInvoke((MethodInvoker)(() => answer(top)));
         }
 
         public static Action<Form> Press(DialogResult result)
@@ -52,6 +51,16 @@ namespace BCD160DN_SS.Tests
         public static readonly Action<Form> Wait = f => { };
 
         public static readonly Action<Form> Accept = f => ((Button)f.AcceptButton).PerformClick();
+
+        /// <summary>Types the path into a file dialog and presses its Open or Save button.</summary>
+        public static Action<Form> FileName(string path)
+        {
+            return f =>
+            {
+                f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                f.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+            };
+        }
 
         public void Dispose()
         {
@@ -71,6 +80,35 @@ namespace BCD160DN_SS.Tests
                     return (T)f.GetValue(owner);
             }
             throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        /// <summary>The program as its own project builds it (with its own config file).</summary>
+        public static string ProgramPath
+        {
+            get
+            {
+                string tests = System.IO.Path.GetDirectoryName(new Uri(typeof(Ui).Assembly.CodeBase).LocalPath);
+                string configuration = System.IO.Path.GetFileName(System.IO.Path.GetDirectoryName(tests));
+                return System.IO.Path.GetFullPath(System.IO.Path.Combine(tests, "..", "..", "..", "..",
+                    "src", "BCD160DN_SS", "bin", configuration, "net48", "BCD160DN_SS.exe"));
+            }
+        }
+
+        /// <summary>Types into a text box and leaves it, which validates and stores the text.</summary>
+        public static void Enter(TextBox box, string text)
+        {
+            box.Text = text;
+            typeof(Control).GetMethod("OnValidating", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(box, new object[] { new System.ComponentModel.CancelEventArgs() });
+        }
+
+        public static void Click(object owner, string name)
+        {
+            object control = Get<object>(owner, name);
+            if (control is ToolStripItem)
+                ((ToolStripItem)control).PerformClick();
+            else
+                ((Button)control).PerformClick();
         }
 
         /// <summary>Pumps the message loop until the condition holds or the time is up.</summary>

@@ -88,6 +88,9 @@ namespace BCD160DN_SS
             catch (Exception ex)
             {
                 SentinelMessage.Show(SntlMsgId.FailureLoadFile, ex.Message);
+                // Database.Load has already replaced the nodes the pages were built on, so the
+                // pages are rebuilt, as a failed load at start does.
+                Initialize();
             }
         }
 
