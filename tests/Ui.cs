@@ -32,23 +32,33 @@ namespace BCD160DN_SS.Tests
         void Tick(object sender, EventArgs e)
         {
             Form top = Application.OpenForms.Cast<Form>().ToArray().LastOrDefault(f => f.Modal && f.Visible);
-            if (top == null || seen.Contains(top))
+            // A progress box closes itself when its transfer ends; it takes no answer.
+            if (top == null || seen.Contains(top) || top is Calvelin.Scaner.SS.ProgressBox)
                 return;
             seen.Add(top);
             FieldInfo message = top.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
             Texts.Add(message != null ? (string)message.GetValue(top) : top.Text);
             Action<Form> answer = answers.Count > 0 ? answers.Dequeue() : Press(DialogResult.Cancel);
             // Queued, not run in the tick, so that a dialog the answer opens is answered in turn.
-            top.BeginInvoke((MethodInvoker)(() => answer(top)));
+            top.BeginInvoke((MethodInvoker)(() =>
+            {
+                try
+                {
+                    answer(top);
+                }
+                catch (Exception)
+                {
+                    // Not the dialog the answer was for: never leave it waiting.
+                    Texts.Add("(not answered as planned)");
+                    top.DialogResult = DialogResult.Cancel;
+                }
+            }));
         }
 
         public static Action<Form> Press(DialogResult result)
         {
             return f => f.DialogResult = result;
         }
-
-        /// <summary>Leaves the dialog open (a progress box closes itself).</summary>
-        public static readonly Action<Form> Wait = f => { };
 
         public static readonly Action<Form> Accept = f => ((Button)f.AcceptButton).PerformClick();
 
@@ -69,6 +79,31 @@ namespace BCD160DN_SS.Tests
         }
     }
 
+    /// <summary>
+    /// Runs stubs/scanner.py answering as the model on a pseudo-terminal linked as Link (the
+    /// tests run with stubs/ptyshim.so preloaded, as the README's command does).
+    /// </summary>
+    sealed class ScannerStandIn : IDisposable
+    {
+        public const string Link = "/dev/ttyUSB7";
+        readonly System.Diagnostics.Process process;
+
+        public ScannerStandIn(string model)
+        {
+            process = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("python3",
+                "\"" + System.IO.Path.Combine(Ui.Top, "stubs", "scanner.py") + "\" " + model + " " + Link)
+            { UseShellExecute = false, RedirectStandardOutput = true });
+            Assert.Equal(Link, process.StandardOutput.ReadLine());
+        }
+
+        public void Dispose()
+        {
+            process.Kill();
+            process.WaitForExit();
+            System.IO.File.Delete(Link);
+        }
+    }
+
     static class Ui
     {
         public static T Get<T>(object owner, string name)
@@ -82,15 +117,18 @@ namespace BCD160DN_SS.Tests
             throw new MissingFieldException(owner.GetType().Name, name);
         }
 
+        static readonly string TestsOutput = System.IO.Path.GetDirectoryName(new Uri(typeof(Ui).Assembly.CodeBase).LocalPath);
+
+        /// <summary>The checkout's top folder.</summary>
+        public static readonly string Top = System.IO.Path.GetFullPath(System.IO.Path.Combine(TestsOutput, "..", "..", "..", ".."));
+
         /// <summary>The program as its own project builds it (with its own config file).</summary>
         public static string ProgramPath
         {
             get
             {
-                string tests = System.IO.Path.GetDirectoryName(new Uri(typeof(Ui).Assembly.CodeBase).LocalPath);
-                string configuration = System.IO.Path.GetFileName(System.IO.Path.GetDirectoryName(tests));
-                return System.IO.Path.GetFullPath(System.IO.Path.Combine(tests, "..", "..", "..", "..",
-                    "src", "BCD160DN_SS", "bin", configuration, "net48", "BCD160DN_SS.exe"));
+                string configuration = System.IO.Path.GetFileName(System.IO.Path.GetDirectoryName(TestsOutput));
+                return System.IO.Path.Combine(Top, "src", "BCD160DN_SS", "bin", configuration, "net48", "BCD160DN_SS.exe");
             }
         }
 
