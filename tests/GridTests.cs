@@ -155,6 +155,25 @@ namespace BCD160DN_SS.Tests
         }
 
         [Fact]
+        public void PasteKeepsEveryServiceSearchBandOfTheBcd260dn()
+        {
+            main = Ui.StartMain(1);
+            Control panel = Page("Service Search");
+            DataGridView grid = Grid(panel);
+            grid.ClearSelection();
+            grid[Column(grid, "Delay"), 0].Selected = true;
+            Clipboard.SetText("5sec");
+            using (Dialogs none = new Dialogs())
+            {
+                Menu(panel, "pasteToolStripMenuItem");
+                Assert.Empty(none.Texts);
+            }
+            Assert.Equal(26, grid.Rows.Count);
+            Assert.Equal("Hamradio 23cm", Database.ServiceSearch.BankList[12].NameTag.ToString());
+            Assert.Equal("5sec", Database.ServiceSearch.BankList[0].Delay.ToString());
+        }
+
+        [Fact]
         public void ClearChannelPutsTheSelectedChannelsBackToFrequencyZero()
         {
             main = Ui.StartMain(0);

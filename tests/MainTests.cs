@@ -121,6 +121,8 @@ namespace BCD160DN_SS.Tests
         public void EachSettingsPageStoresItsValuesAndTheyAreSaved()
         {
             main = Ui.StartMain(0);
+            using (new Dialogs())
+                Ui.Click(main, "newToolStripMenuItem");
             Ui.Enter(Box("textBox_ScanBankName5"), "RAIL");
             Ui.Click(main, "clearAllScanBankToolStripMenuItem");
             Ui.Get<CheckedListBox>(main, "chkListBox_CustomBank").SetItemChecked(2, false);

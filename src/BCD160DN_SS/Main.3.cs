@@ -281,7 +281,8 @@ namespace BCD160DN_SS
                 // Service SearchBank
                 {
                     GuiGridPanel<DbServiceSearch, ss_ServiceRange> guiServiceSearch =
-                        new GuiGridPanel<DbServiceSearch, ss_ServiceRange>(Database.ServiceSearch, Database.ServiceSearch.BankList, 25, false);
+                        new GuiGridPanel<DbServiceSearch, ss_ServiceRange>(Database.ServiceSearch, Database.ServiceSearch.BankList,
+                        Database.ServiceSearch.BankList.Count, false);
 
                     guiServiceSearch.SetToControl();
 

@@ -54,6 +54,12 @@ namespace Calvelin.Scaner.SS
         //
         protected void EventValidating(System.Object sender, CancelEventArgs e)
         {
+            // Main builds new wrappers for the same controls each time it fills the pages; only
+            // the newest, whose item the control points back to, checks and stores the text.
+            if (control.Tag != item)
+            {
+                return;
+            }
             // Trailing spaces are removed before validation and before the value is stored, and
             // both steps see the same trimmed text.
             string data = control.Text.TrimEnd(' ');
