@@ -56,7 +56,7 @@ namespace BCD160DN_SS.Tests
                 Ui.Click(f, "button1");
             }))
             {
-                Ui.Click(main, "targetModelToolStripMenuItem");
+                Ui.Click(main, "TargetModelStatusLabel");
             }
             Assert.Equal("Target Model : BCD260DN", Ui.Get<ToolStripStatusLabel>(main, "TargetModelStatusLabel").Text);
             Assert.True(Ui.Get<GroupBox>(main, "groupBox_Bcd260dn").Enabled);

@@ -14,23 +14,19 @@ namespace Calvelin.Scaner.SS {
         where TChildren : ParamDb_Node, new() {
 
         private DataGridView grid;
-        private TParent parent;
         private List<TChildren> items;
-        private bool bAllowUserToAddRows;
 
         /// <summary>
-        /// The second argument is not used; callers pass null.
+        /// The second argument is not used; callers pass null. The rows are the parent's children
+        /// in items.
         /// </summary>
         public GuiGridView(DataGridView grid, object reserved, TParent parent, List<TChildren> items, bool bAllowUserToAddRows) {
             this.grid = grid;
-            this.parent = parent;
             this.items = items;
-            this.bAllowUserToAddRows = bAllowUserToAddRows;
 
             grid.AllowUserToAddRows = bAllowUserToAddRows;
             grid.AllowUserToDeleteRows = false;
             grid.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithoutHeaderText;
-            grid.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
             grid.CellValueChanged += new DataGridViewCellEventHandler(this.grid_CellValueChanged);
             grid.CellContentClick += new DataGridViewCellEventHandler(this.grid_CellContentClick);
             grid.CurrentCellDirtyStateChanged += new EventHandler(this.grid_CurrentCellDirtyStateChanged);
