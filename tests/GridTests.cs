@@ -42,6 +42,17 @@ namespace BCD160DN_SS.Tests
                 .Invoke(grid, new object[] { new DataGridViewCellEventArgs(Column(grid, title), row) });
         }
 
+        /// <summary>Answers an alert option dialog with the choices at these indexes.</summary>
+        static Action<Form> Choose(int first, int second)
+        {
+            return f =>
+            {
+                Ui.Get<ComboBox[]>(f, "choices")[0].SelectedIndex = first;
+                Ui.Get<ComboBox[]>(f, "choices")[1].SelectedIndex = second;
+                Dialogs.Accept(f);
+            };
+        }
+
         static void Menu(Control panel, string name)
         {
             Ui.Get<ToolStripMenuItem>(panel, name).PerformClick();
@@ -76,24 +87,10 @@ namespace BCD160DN_SS.Tests
             {
                 ClickCell(grid, 0, "Audio Option");
             }
-            using (new Dialogs(f =>
-            {
-                Ui.Get<ComboBox[]>(f, "choices")[0].SelectedIndex = 3;
-                Ui.Get<ComboBox[]>(f, "choices")[1].SelectedIndex = 5;
-                Dialogs.Accept(f);
-            }))
-            {
+            using (new Dialogs(Choose(3, 5)))
                 ClickCell(grid, 0, "Alert Tone");
-            }
-            using (new Dialogs(f =>
-            {
-                Ui.Get<ComboBox[]>(f, "choices")[0].SelectedIndex = 1;
-                Ui.Get<ComboBox[]>(f, "choices")[1].SelectedIndex = 2;
-                Dialogs.Accept(f);
-            }))
-            {
+            using (new Dialogs(Choose(1, 2)))
                 ClickCell(grid, 0, "Alert Light");
-            }
 
             Assert.Equal("CTCSS 67.0Hz L/O", grid[Column(grid, "Audio Option"), 0].Value);
             Assert.Equal("Tone 3, Level 5", Channel(1, 0).AlertToneOption.ToString());
