@@ -17,6 +17,14 @@ namespace Calvelin.Scaner.SS
         {
         }
 
+        /// <summary>
+        /// The sub-items' texts in a cell's text.
+        /// </summary>
+        private static string[] Texts(string cell)
+        {
+            return cell.Split(new string[] { Separator }, System.StringSplitOptions.None);
+        }
+
         public override string ToString()
         {
             List<string> texts = new List<string>();
@@ -45,7 +53,7 @@ namespace Calvelin.Scaner.SS
             {
                 return false;
             }
-            string[] texts = a.Split(new string[] { Separator }, System.StringSplitOptions.None);
+            string[] texts = Texts(a);
             for (int i = 0; i < SubItems.Length; i++)
             {
                 SubItems[i].FromGui(texts[i]);
@@ -55,7 +63,7 @@ namespace Calvelin.Scaner.SS
 
         public override bool IsValidated(string data)
         {
-            string[] texts = data.Split(new string[] { Separator }, System.StringSplitOptions.None);
+            string[] texts = Texts(data);
             if (texts.Length != SubItems.Length)
             {
                 return false;
@@ -82,7 +90,7 @@ namespace Calvelin.Scaner.SS
 
         public override string dialogbox(string current)
         {
-            AlertOptionDialogbox Form = new AlertOptionDialogbox(Title, SubItems, current.Split(new string[] { Separator }, System.StringSplitOptions.None));
+            AlertOptionDialogbox Form = new AlertOptionDialogbox(Title, SubItems, Texts(current));
             if (Form.ShowDialog() == DialogResult.OK)
             {
                 return string.Join(Separator, Form.Values);
