@@ -23,7 +23,7 @@ namespace BCD160DN_SS.Tests
             return Ui.Get<DataGridView>(panel, "dataGrid");
         }
 
-        static int Column(DataGridView grid, string title)
+        internal static int Column(DataGridView grid, string title)
         {
             return grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == title).Index;
         }
@@ -75,6 +75,7 @@ namespace BCD160DN_SS.Tests
             DataGridView grid = Grid(Page("Bank 2"));
             Type(grid, 0, "Name", "FIRE");
             Type(grid, 0, "Frequency", "154.43");
+            Type(grid, 0, "Frequency", "154.4305");
             grid[Column(grid, "Modulation"), 0].Value = "NFM";
             grid[Column(grid, "Lockout"), 0].Value = "L/O";
             using (new Dialogs(f =>
@@ -98,7 +99,7 @@ namespace BCD160DN_SS.Tests
             try
             {
                 Database.Save(file);
-                Assert.Contains("C-Freq\t101\tFIRE\t154430000\tNFM\t2\t1\tC67.0\tOn\tSrch\tOn\tOff\tOff\tOff\t3\t5\tRed\tSlow Blink\t400\t0",
+                Assert.Contains("C-Freq\t101\tFIRE\t154430500\tNFM\t2\t1\tC67.0\tOn\tSrch\tOn\tOff\tOff\tOff\t3\t5\tRed\tSlow Blink\t400\t0",
                     File.ReadAllLines(file));
             }
             finally

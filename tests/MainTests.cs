@@ -73,9 +73,15 @@ namespace BCD160DN_SS.Tests
             Ui.Enter(Box("textBox_ScanBankName1"), "POLICE");
             Assert.True(Ui.Until(() => main.Text.EndsWith(" (updated)")));
 
+            TabControl tabs = Ui.Get<TabControl>(main, "tabControl1");
+            DataGridView grid = Ui.Get<DataGridView>(tabs.TabPages.Cast<TabPage>().First(p => p.Text == "Bank 1").Controls[0], "dataGrid");
+            grid.CurrentCell = grid[GridTests.Column(grid, "Name"), 0];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "TOWER";
             using (new Dialogs(Dialogs.FileName(file)))
                 Ui.Click(main, "saveAsToolStripMenuItem");
             Assert.Contains("Bank\t1\tPOLICE\tOff", File.ReadAllLines(file));
+            Assert.Contains(File.ReadAllLines(file), l => l.StartsWith("C-Freq\t") && l.Contains("\tTOWER\t"));
             Assert.True(Ui.Until(() => main.Text == "BCD160DN,BCD260DN_SS : [" + file + "]"));
 
             using (Dialogs none = new Dialogs())
@@ -94,6 +100,12 @@ namespace BCD160DN_SS.Tests
             Assert.Contains("Bank\t2\tFIRE\tOff", File.ReadAllLines(file));
 
             Ui.Enter(Box("textBox_ScanBankName3"), "EMS");
+            using (Dialogs prompt = new Dialogs(Dialogs.Press(DialogResult.Cancel)))
+            {
+                Ui.Click(main, "openToolStripMenuItem");
+                Assert.Equal(new[] { "Save changes to \"" + file + "\"?" }, prompt.Texts);
+            }
+            Assert.Equal("EMS", Box("textBox_ScanBankName3").Text);
             using (Dialogs prompt = new Dialogs(Dialogs.Press(DialogResult.No)))
             {
                 Ui.Click(main, "newToolStripMenuItem");
@@ -141,8 +153,9 @@ namespace BCD160DN_SS.Tests
             Ui.Get<ComboBox>(main, "comboBox_Contrast").SelectedItem = "Contrast 3";
             Assert.True(Ui.Get<GroupBox>(main, "groupBox_Bcd160dn").Enabled);
 
-            Database.ServiceList.BankList[2].NameTag.FromGui("MY LIST");
             TabControl tabs = Ui.Get<TabControl>(main, "tabControl1");
+            DataGridView services = Ui.Get<DataGridView>(tabs.TabPages.Cast<TabPage>().First(p => p.Text == "Service List").Controls[0], "dataGrid");
+            services[GridTests.Column(services, "Service List Name"), 2].Value = "MY LIST";
             tabs.SelectedTab = tabs.TabPages["tabPage_SearchOption"];
             Assert.Contains("(SVC3)MY LIST", Ui.Get<ComboBox>(main, "comboBox_srchkey1").Items.Cast<string>());
 
@@ -203,6 +216,13 @@ namespace BCD160DN_SS.Tests
             string[] lines = File.ReadAllLines(file);
             Assert.Contains(lines, l => l.StartsWith("AvoidFreqs\t\t151100000\t162550000\t"));
             Assert.Contains(lines, l => l.StartsWith("IfxFreqs\t\t450125000\t"));
+
+            tabs.SelectedTab = tabs.TabPages["tabPage_SearchOption"];
+            using (new Dialogs(f => { Ui.Click(f, "button_RemoveAll"); Ui.Click(f, "button_OK"); }, Dialogs.Press(DialogResult.OK)))
+                Ui.Click(main, "button1");
+            Assert.True(Ui.Until(() => main.Text.EndsWith(" (updated)")));
+            Ui.Click(main, "saveToolStripMenuItem");
+            Assert.DoesNotContain(File.ReadAllLines(file), l => l.Contains("151100000"));
         }
     }
 }

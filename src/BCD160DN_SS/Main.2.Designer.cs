@@ -58,7 +58,10 @@ namespace BCD160DN_SS
 
         private void openToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ConfirmAndSave();
+            if (!ConfirmAndSave())
+            {
+                return;
+            }
             tabControl1.Visible = false;
             ProcedureOpen();
             tabControl1.Visible = true;
@@ -131,6 +134,7 @@ namespace BCD160DN_SS
 
         private void saveAsToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            EndEdit();
             if (Settings.TargetModel == TargetFamily.BCD160DN)
             {
                 saveFileDialog.Filter = "BCD160DN SS(*.bcd160dn_ss)|*.bcd160dn_ss";

@@ -17,6 +17,10 @@ namespace BCD160DN_SS
             // This only changes the static type of this; fm and this are the same form.
             Main fm = (Main)this;
 
+            // The view goes back to the first tab before the rebuild, since inserting and
+            // disposing pages can leave a different page selected.
+            fm.tabControl1.SelectedIndex = 0;
+
             // Hiding the tab control while pages are disposed and inserted avoids repainting
             // during the rebuild. The finally block shows it again even if an error occurs.
             fm.tabControl1.Visible = false;
@@ -375,9 +379,6 @@ namespace BCD160DN_SS
                     }
                     // The status bar shows the model name the tabs were just built for.
                     fm.TargetModelStatusLabel.Text = "Target Model : " + Settings.TargetModel.ToString();
-                    // The view goes back to the first tab, since inserting and disposing pages can
-                    // leave a different page selected.
-                    fm.tabControl1.SelectedIndex = 0;
 
                     // Filling the controls may have marked data as changed. Clearing afterward
                     // means a freshly loaded file starts out unmodified; moving this line earlier

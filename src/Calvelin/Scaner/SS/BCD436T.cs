@@ -280,10 +280,9 @@ namespace Calvelin.Scaner.SS
                 uint newFreq = FrequencyLib.ToUInt32(freq);
                 if (FrequencyLib.IsValidated(newFreq, Accept0MHz))
                 {
-                    // A change of 1000 Hz or less is treated as no edit, so the modified flag does
-                    // not come from display rounding. This means a real edit of 1 kHz or less is
-                    // also ignored, yet the call still returns true.
-                    if (Math.Abs((long)Frequency - (long)newFreq) > 1000)
+                    // Compared at 100 Hz, the precision shown, so the modified flag does not come
+                    // from the display cutting off the digits below 100 Hz.
+                    if (Frequency / 100 != newFreq / 100)
                     {
                         Frequency = newFreq;
                         owner.Modified = true;

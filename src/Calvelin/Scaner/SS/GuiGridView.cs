@@ -142,6 +142,8 @@ namespace Calvelin.Scaner.SS {
             ButtonCellItem item = GetItem(e.RowIndex, e.ColumnIndex) as ButtonCellItem;
             if (item != null && item.IsActive()) {
                 string answer = item.dialogbox(item.ToGuiString());
+                // Under Mono the grid takes no keys after a dialog unless it is focused again.
+                this.grid.Focus();
                 if (answer != null) {
                     item.FromGui(answer);
                     this.grid[e.ColumnIndex, e.RowIndex].Value = item.ToGuiString();

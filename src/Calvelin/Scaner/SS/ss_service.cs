@@ -269,6 +269,7 @@ namespace Calvelin.Scaner.SS
                 // Every entry is rebuilt from its displayed text, so any item state other than the
                 // value is not carried over.
                 FrequenciesList.Clear();
+                owner.Modified = true;
                 
                 FrequencyItem item;
                 foreach (string str in listBox_Frequencies.Items)
