@@ -12,13 +12,13 @@ namespace BCD160DN_SS.Tests
     {
         Main main;
 
-        Control Page(string text)
+        internal static Control Page(Main main, string text)
         {
             TabControl tabs = Ui.Get<TabControl>(main, "tabControl1");
             return tabs.TabPages.Cast<TabPage>().First(p => p.Text == text).Controls[0];
         }
 
-        static DataGridView Grid(Control panel)
+        internal static DataGridView Grid(Control panel)
         {
             return Ui.Get<DataGridView>(panel, "dataGrid");
         }
@@ -72,7 +72,7 @@ namespace BCD160DN_SS.Tests
         public void BankPageEditsReachTheChannelAndTheSavedFile()
         {
             main = Ui.StartMain(0);
-            DataGridView grid = Grid(Page("Bank 2"));
+            DataGridView grid = Grid(Page(main, "Bank 2"));
             Type(grid, 0, "Name", "FIRE");
             Type(grid, 0, "Frequency", "154.43");
             Type(grid, 0, "Frequency", "154.4305");
@@ -112,7 +112,7 @@ namespace BCD160DN_SS.Tests
         public void AFrequencyOutOfRangeIsRefusedAndTheChannelKeepsItsValue()
         {
             main = Ui.StartMain(0);
-            DataGridView grid = Grid(Page("Bank 1"));
+            DataGridView grid = Grid(Page(main, "Bank 1"));
             Type(grid, 3, "Frequency", "162.55");
             using (Dialogs dialogs = new Dialogs(Dialogs.Press(DialogResult.OK)))
             {
@@ -129,7 +129,7 @@ namespace BCD160DN_SS.Tests
         public void RecordCellsAreEditableOnlyOnTheBcd260dn(int model, bool readOnly)
         {
             main = Ui.StartMain(model);
-            DataGridView grid = Grid(Page("Bank 1"));
+            DataGridView grid = Grid(Page(main, "Bank 1"));
             Assert.Equal(readOnly, grid[Column(grid, "Record"), 0].ReadOnly);
             grid[Column(grid, "Record"), 0].Value = "On";
             Assert.Equal(!readOnly, Channel(0, 0).Record.Checked);
@@ -139,7 +139,7 @@ namespace BCD160DN_SS.Tests
         public void PastedLinesLandInTheCellsFromTheSelectedOneOn()
         {
             main = Ui.StartMain(0);
-            Control panel = Page("Bank 3");
+            Control panel = Page(main, "Bank 3");
             DataGridView grid = Grid(panel);
             grid.ClearSelection();
             grid[Column(grid, "Name"), 5].Selected = true;
@@ -156,7 +156,7 @@ namespace BCD160DN_SS.Tests
         public void PasteKeepsEveryServiceSearchBandOfTheBcd260dn()
         {
             main = Ui.StartMain(1);
-            Control panel = Page("Service Search");
+            Control panel = Page(main, "Service Search");
             DataGridView grid = Grid(panel);
             grid.ClearSelection();
             grid[Column(grid, "Delay"), 0].Selected = true;
@@ -175,7 +175,7 @@ namespace BCD160DN_SS.Tests
         public void ClearChannelPutsTheSelectedChannelsBackToFrequencyZero()
         {
             main = Ui.StartMain(0);
-            Control panel = Page("Bank 1");
+            Control panel = Page(main, "Bank 1");
             DataGridView grid = Grid(panel);
             Type(grid, 7, "Frequency", "460.0");
             grid.ClearSelection();

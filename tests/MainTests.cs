@@ -73,8 +73,7 @@ namespace BCD160DN_SS.Tests
             Ui.Enter(Box("textBox_ScanBankName1"), "POLICE");
             Assert.True(Ui.Until(() => main.Text.EndsWith(" (updated)")));
 
-            TabControl tabs = Ui.Get<TabControl>(main, "tabControl1");
-            DataGridView grid = Ui.Get<DataGridView>(tabs.TabPages.Cast<TabPage>().First(p => p.Text == "Bank 1").Controls[0], "dataGrid");
+            DataGridView grid = GridTests.Grid(GridTests.Page(main, "Bank 1"));
             grid.CurrentCell = grid[GridTests.Column(grid, "Name"), 0];
             grid.BeginEdit(true);
             grid.EditingControl.Text = "TOWER";
@@ -154,7 +153,7 @@ namespace BCD160DN_SS.Tests
             Assert.True(Ui.Get<GroupBox>(main, "groupBox_Bcd160dn").Enabled);
 
             TabControl tabs = Ui.Get<TabControl>(main, "tabControl1");
-            DataGridView services = Ui.Get<DataGridView>(tabs.TabPages.Cast<TabPage>().First(p => p.Text == "Service List").Controls[0], "dataGrid");
+            DataGridView services = GridTests.Grid(GridTests.Page(main, "Service List"));
             services[GridTests.Column(services, "Service List Name"), 2].Value = "MY LIST";
             tabs.SelectedTab = tabs.TabPages["tabPage_SearchOption"];
             Assert.Contains("(SVC3)MY LIST", Ui.Get<ComboBox>(main, "comboBox_srchkey1").Items.Cast<string>());

@@ -60,8 +60,7 @@ namespace BCD160DN_SS.Tests
             }
             Assert.Equal("Target Model : BCD260DN", Ui.Get<ToolStripStatusLabel>(main, "TargetModelStatusLabel").Text);
             Assert.True(Ui.Get<GroupBox>(main, "groupBox_Bcd260dn").Enabled);
-            TabControl tabs = Ui.Get<TabControl>(main, "tabControl1");
-            DataGridView grid = Ui.Get<DataGridView>(tabs.TabPages.Cast<TabPage>().First(p => p.Text == "Service Search").Controls[0], "dataGrid");
+            DataGridView grid = GridTests.Grid(GridTests.Page(main, "Service Search"));
             Assert.Contains("Hamradio 23cm", grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.HeaderCell.Value));
         }
 
