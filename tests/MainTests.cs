@@ -105,6 +105,15 @@ namespace BCD160DN_SS.Tests
                 Assert.Equal(new[] { "Save changes to \"" + file + "\"?" }, prompt.Texts);
             }
             Assert.Equal("EMS", Box("textBox_ScanBankName3").Text);
+            File.Delete(file);
+            Directory.CreateDirectory(file);
+            using (Dialogs prompt = new Dialogs(Dialogs.Press(DialogResult.Yes), Dialogs.Press(DialogResult.OK)))
+            {
+                Ui.Click(main, "newToolStripMenuItem");
+                Assert.StartsWith("Saving SS data file failed.", prompt.Texts[1]);
+            }
+            Directory.Delete(file);
+            Assert.Equal("EMS", Box("textBox_ScanBankName3").Text);
             using (Dialogs prompt = new Dialogs(Dialogs.Press(DialogResult.No)))
             {
                 Ui.Click(main, "newToolStripMenuItem");

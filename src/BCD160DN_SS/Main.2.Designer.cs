@@ -42,7 +42,16 @@ namespace BCD160DN_SS
                         }
                         if (result)
                         {
-                            Database.Save(FileName);
+                            // A failed save keeps the data: the caller does not go on.
+                            try
+                            {
+                                Database.Save(FileName);
+                            }
+                            catch (Exception ex)
+                            {
+                                SentinelMessage.Show(SntlMsgId.FailureSaveFile, ex.Message);
+                                result = false;
+                            }
                         }
                         break;
                     case DialogResult.No:
