@@ -114,10 +114,11 @@ namespace BCD160DN_SS.Tests
             main = Ui.StartMain(0);
             DataGridView grid = Grid(Page(main, "Bank 1"));
             Type(grid, 3, "Frequency", "162.55");
-            using (Dialogs dialogs = new Dialogs(Dialogs.Press(DialogResult.OK)))
+            using (Dialogs dialogs = new Dialogs(Dialogs.Press(DialogResult.OK), Dialogs.Press(DialogResult.OK)))
             {
                 Type(grid, 3, "Frequency", "10.0");
-                Assert.Equal(new[] { "Frequency out of range." }, dialogs.Texts);
+                Type(grid, 3, "Frequency", "-5");
+                Assert.Equal(new[] { "Frequency out of range.", "Frequency out of range." }, dialogs.Texts);
             }
             Assert.Equal("162.5500", Channel(0, 3).Frequency.ToString());
             Assert.Equal("162.5500", grid[Column(grid, "Frequency"), 3].Value);

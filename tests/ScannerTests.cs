@@ -117,6 +117,30 @@ namespace BCD160DN_SS.Tests
         }
 
         [Fact]
+        public void CancelKeepsTheProgressBoxUntilTheTransferHasStopped()
+        {
+            using (ScannerStandIn scanner = new ScannerStandIn("BCD160DN"))
+            using (Timer cancel = new Timer { Interval = 50 })
+            {
+                scanner.Pause();
+                main = Ui.StartMain(0);
+                Properties.Settings.Default.ComPort = ScannerStandIn.Link;
+                cancel.Tick += (sender, e) =>
+                {
+                    foreach (ProgressBox box in Application.OpenForms.OfType<ProgressBox>().ToArray())
+                        Ui.Click(box, "Cancel_Button");
+                };
+                using (Dialogs dialogs = new Dialogs(Dialogs.Press(DialogResult.OK), Dialogs.Press(DialogResult.OK)))
+                {
+                    cancel.Start();
+                    Ui.Click(main, "writeToScannerToolStripMenuItem");
+                    cancel.Stop();
+                    Assert.Equal("Writing to scanner failed.\n\nNo response from scanner.", dialogs.Texts.Last());
+                }
+            }
+        }
+
+        [Fact]
         public void ReadingFailsWhenNoPortIsSaved()
         {
             main = Ui.StartMain(0);

@@ -96,6 +96,12 @@ namespace BCD160DN_SS.Tests
             Assert.Equal(Link, process.StandardOutput.ReadLine());
         }
 
+        /// <summary>Stops the stand-in answering: the link stays open and silent.</summary>
+        public void Pause()
+        {
+            System.Diagnostics.Process.Start("kill", "-STOP " + process.Id).WaitForExit();
+        }
+
         public void Dispose()
         {
             process.Kill();

@@ -133,8 +133,7 @@ namespace Calvelin.Scaner.SS
                             }
                             break;
 
-                        // The full text goes to the digital code. Success is then forced true
-                        // whatever that parse returned.
+                        // The full text goes to the digital code, and its parse decides success.
                         case "Digital":             //DMR Color Code 0
                         case "NAC":                 //NXDN/P25 Site Code 10
                         case "Color":               //Color Code 10
@@ -142,7 +141,6 @@ namespace Calvelin.Scaner.SS
                         case "Area":
                             AudioType.FromFile("2");
                             Successful =  DigitalSubCode.FromGui(sz);
-                            Successful = true;
                             break;
                     }
                 }
@@ -224,8 +222,8 @@ namespace Calvelin.Scaner.SS
 
         /// <summary>
         /// Ordering: null sorts first, then inactive items, then items with no sub-items. After
-        /// that come tone items, ordered by tone and then lockout, then digital codes. Text
-        /// comparison is the last resort.
+        /// that the audio type decides: All, then tone items, ordered by tone and then lockout,
+        /// then digital codes. Text comparison is the last resort.
         /// </summary>
         public static int Compare(AudioOptionItem x, AudioOptionItem y)
         {
@@ -260,6 +258,15 @@ namespace Calvelin.Scaner.SS
 
             if (y.CtcssDcs == null && y.DigitalSubCode == null)
                 return 1;
+
+            // Only the sub-items of the type in use count; the others may hold stale values.
+            string type = x.AudioType.ToFileString();
+            int order = string.Compare(type, y.AudioType.ToFileString());
+            if (order != 0 || type == "0")
+                return order;
+
+            if (type == "2" && x.DigitalSubCode != null && y.DigitalSubCode != null)
+                return x.DigitalSubCode.Compare(y.DigitalSubCode);
 
             if (x.CtcssDcs != null && y.CtcssDcs != null)
             {

@@ -784,7 +784,7 @@ namespace Calvelin.Scaner.SS
 			new ParameterTable( "750",   "7.5kHz"    ),
 			new ParameterTable( "833",   "8.33kHz"   ),
 			new ParameterTable( "1000",  "10.0kHz"   ),
-			new ParameterTable( "1250",  "12.5Hzk"   ),
+			new ParameterTable( "1250",  "12.5kHz"   ),
 			new ParameterTable( "1500",  "15.0kHz"   ),
 			new ParameterTable( "2000",  "20.0kHz"   ),
 			new ParameterTable( "2500",  "25.0kHz"   ),

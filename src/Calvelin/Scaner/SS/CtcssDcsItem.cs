@@ -37,14 +37,12 @@ namespace Calvelin.Scaner.SS
         }
 
         /// <summary>
-        /// The shown codes start with 1 (color), 2 (RAN) and 3 (area). Read as hex, they begin at
-        /// 4096, 8192 and 12288 (0x1000, 0x2000, 0x3000). So value &gt; 4097 is true for color
-        /// codes from CC2 onward and for all RAN and area codes, while CC0 (4096) and CC1 (4097)
-        /// give false.
+        /// The value is the table row: rows 1 to 16 are the color codes CC0 to CC15 (codes 1000 to
+        /// 100F); row 0 is search, and the RAN and area rows follow.
         /// </summary>
         public virtual bool IsColorCode()
         {
-            return value > 4097;
+            return 1 <= value && value <= 16;
         }
     }
 

@@ -97,12 +97,12 @@ namespace Calvelin.Scaner.SS
 
         public static uint ToUInt32(decimal freq)
         {
-            // Input is MHz. Values of 4000 MHz or more clamp to 3999999999 Hz so that the multiply
-            // cannot overflow uint; for example, 162.55 becomes 162550000.
-            if (freq < 4000)
+            // Input is MHz. Values of 4000 MHz or more, and negative ones, clamp to 3999999999 Hz,
+            // which no band holds, so that the cast cannot overflow uint; for example, 162.55
+            // becomes 162550000.
+            if (0 <= freq && freq < 4000)
             {
-                // The cast truncates sub-Hz digits, and a negative input throws OverflowException
-                // because the cast is inside a decimal expression.
+                // The cast truncates sub-Hz digits.
                 return (uint)(freq * 1000 * 1000);
             }
             else

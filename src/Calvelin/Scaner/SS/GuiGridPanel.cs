@@ -61,16 +61,16 @@ namespace Calvelin.Scaner.SS {
         }
 
         /// <summary>
-        /// An index past the last row is ignored. Fore and back colors are both set to light gray,
-        /// so a read-only row's text is hidden.
+        /// An index past the last row is ignored. A read-only row's fore and back colors are both
+        /// set to light gray, so its text is hidden; an editable row takes the grid's colors again.
         /// </summary>
         public void SetReadOnlyRow(Int32 index, Boolean bReadOnly) {
             if (index < this.dataGrid.Rows.Count) {
                 this.dataGrid.Rows[index].ReadOnly = bReadOnly;
 
                 for (Int32 i = 0; i < this.dataGrid.ColumnCount; i++) {
-                    this.dataGrid[i, index].Style.BackColor = Color.LightGray;
-                    this.dataGrid[i, index].Style.ForeColor = Color.LightGray;
+                    this.dataGrid[i, index].Style.BackColor = bReadOnly ? Color.LightGray : Color.Empty;
+                    this.dataGrid[i, index].Style.ForeColor = bReadOnly ? Color.LightGray : Color.Empty;
                 }
             }
         }

@@ -76,9 +76,15 @@ namespace Calvelin.Scaner.SS
 
             try {
 
-                // Empty input resets the value to Default, then parses Default's own text so the
-                // same range check runs.
+                // Empty input resets the value to Default, marking the change, then parses
+                // Default's own text so the same range check runs.
                 if(string.IsNullOrEmpty(sz)) {
+
+                    if(base.value != base.Default) {
+
+                        this.owner.Modified = true;
+
+                    }
 
                     base.value = base.Default;
 

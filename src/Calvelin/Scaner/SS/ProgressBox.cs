@@ -188,15 +188,19 @@ namespace Calvelin.Scaner.SS
         }
 
         /// <summary>
-        /// A String in Result means failure and holds the error text. Any other result counts as
-        /// success.
+        /// An exception thrown by the work, or a String in Result, means failure and holds the
+        /// error text. Any other result counts as success.
         /// </summary>
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             if (!e.Cancelled)
             {
                 String ErrorMessageStr = null;
-                if ((e.Result != null) && (e.Result is String))
+                if (e.Error != null)
+                {
+                    ErrorMessageStr = e.Error.Message;
+                }
+                else if ((e.Result != null) && (e.Result is String))
                 {
                     ErrorMessageStr = e.Result as String;
                 }
@@ -245,10 +249,12 @@ namespace Calvelin.Scaner.SS
         }
 
         /// <summary>
-        /// Closing asks the worker to stop. The completion handler then closes the form again.
+        /// Closing asks the worker to stop and keeps the form open while it runs. The completion
+        /// handler then closes the form again.
         /// </summary>
         private void ProgressBox_FormClosing(object sender, FormClosingEventArgs e)
         {
+            e.Cancel = this.backgroundWorker1.IsBusy;
             this.backgroundWorker1.CancelAsync();
         }
     }

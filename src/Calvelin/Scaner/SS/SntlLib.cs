@@ -51,8 +51,8 @@ namespace Calvelin.Scaner.SS
 
         public static bool IsOpeningMessageChar(string sz)
         {
-            // A null string passes IsAsciiString, but sz.IndexOf would then throw here.
-            if (IsAsciiString(sz) == true && sz.IndexOf(',') == -1)
+            // A null string passes, as it does IsAsciiString.
+            if (IsAsciiString(sz) == true && (sz == null || sz.IndexOf(',') == -1))
                 return true;
 
             return false;
