@@ -210,7 +210,7 @@ namespace BCD160DN_SS.Tests
                 Ui.Click(main, "button1");
                 Assert.Equal(new[] { "Search L/O Frequencies", "Frequency out of range.", "Frequency already locked out." }, lockouts.Texts);
             }
-            Assert.Equal(new[] { "151.1000", "162.5500" }, Ui.Get<ListBox>(main, "checkedListBox_Gll").Items.Cast<string>());
+            Assert.Equal(new[] { "151.1000", "162.5500" }, Ui.Get<ListBox>(main, "listBox_Gll").Items.Cast<string>());
 
             tabs.SelectedTab = tabs.TabPages["tabPageMiscellaneous"];
             using (Dialogs exchanges = new Dialogs(AddFrequencies("450.125", "450.125"), Dialogs.Press(DialogResult.OK)))

@@ -35,7 +35,7 @@ namespace BCD160DN_SS
             this.statusStrip1 = new global::System.Windows.Forms.StatusStrip();
             this.TargetModelStatusLabel = new global::System.Windows.Forms.ToolStripStatusLabel();
             this.tabControl1 = new global::System.Windows.Forms.TabControl();
-            this.tabPage_ScanBak = new global::System.Windows.Forms.TabPage();
+            this.tabPage_ScanBank = new global::System.Windows.Forms.TabPage();
             this.panel2 = new global::System.Windows.Forms.Panel();
             this.textBox_ScanBankName10 = new global::System.Windows.Forms.TextBox();
             this.textBox_ScanBankName9 = new global::System.Windows.Forms.TextBox();
@@ -73,20 +73,20 @@ namespace BCD160DN_SS
             this.dataGridView_CustomSearch = new global::System.Windows.Forms.DataGridView();
             this.tabPage_QuickSearch = new global::System.Windows.Forms.TabPage();
             this.groupBox6 = new global::System.Windows.Forms.GroupBox();
-            this.label__gsrchRec = new global::System.Windows.Forms.Label();
+            this.label_gsrchRec = new global::System.Windows.Forms.Label();
             this.label7 = new global::System.Windows.Forms.Label();
             this.comboBox_gsrchRec = new global::System.Windows.Forms.ComboBox();
             this.comboBox_gsrchAtt = new global::System.Windows.Forms.ComboBox();
             this.comboBox_gsrchDelay = new global::System.Windows.Forms.ComboBox();
             this.label28 = new global::System.Windows.Forms.Label();
-            this.comboBox_gsrchD_lWaitTime = new global::System.Windows.Forms.ComboBox();
+            this.comboBox_gsrchDigitalWaitTime = new global::System.Windows.Forms.ComboBox();
             this.label27 = new global::System.Windows.Forms.Label();
             this.tabPage_SearchOption = new global::System.Windows.Forms.TabPage();
             this.groupBox1 = new global::System.Windows.Forms.GroupBox();
             this.label8 = new global::System.Windows.Forms.Label();
-            this.comboBox_gsrchTonerSearch = new global::System.Windows.Forms.ComboBox();
+            this.comboBox_gsrchToneSearch = new global::System.Windows.Forms.ComboBox();
             this.groupBox11 = new global::System.Windows.Forms.GroupBox();
-            this.checkedListBox_Gll = new global::System.Windows.Forms.ListBox();
+            this.listBox_Gll = new global::System.Windows.Forms.ListBox();
             this.button1 = new global::System.Windows.Forms.Button();
             this.groupBox5 = new global::System.Windows.Forms.GroupBox();
             this.label20 = new global::System.Windows.Forms.Label();
@@ -137,7 +137,7 @@ namespace BCD160DN_SS
             this.selectAllScanBankToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
             this.clearAllScanBankToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator3 = new global::System.Windows.Forms.ToolStripSeparator();
-            this.seletcAllCustomBanksToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
+            this.selectAllCustomBanksToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
             this.clearAllCustomBanksToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
             this.groupBox8 = new global::System.Windows.Forms.GroupBox();
             this.chkListBox_CustomBank = new global::System.Windows.Forms.CheckedListBox();
@@ -251,7 +251,7 @@ namespace BCD160DN_SS
             this.label43 = new global::System.Windows.Forms.Label();
             this.label38 = new global::System.Windows.Forms.Label();
             this.label37 = new global::System.Windows.Forms.Label();
-            this.comboBox_PriorityMaxhan = new global::System.Windows.Forms.ComboBox();
+            this.comboBox_PriorityMaxChannel = new global::System.Windows.Forms.ComboBox();
             this.comboBox_PriorityInterval = new global::System.Windows.Forms.ComboBox();
             this.comboBox_PriorityMode = new global::System.Windows.Forms.ComboBox();
             this.groupBox18 = new global::System.Windows.Forms.GroupBox();
@@ -263,7 +263,7 @@ namespace BCD160DN_SS
             this.toolStrip1.SuspendLayout();
             this.statusStrip1.SuspendLayout();
             this.tabControl1.SuspendLayout();
-            this.tabPage_ScanBak.SuspendLayout();
+            this.tabPage_ScanBank.SuspendLayout();
             this.panel2.SuspendLayout();
             this.tabPage_CustomSearch.SuspendLayout();
             ((global::System.ComponentModel.ISupportInitialize)(this.dataGridView_CustomSearch)).BeginInit();
@@ -547,7 +547,7 @@ namespace BCD160DN_SS
             // 
             // tabControl1
             // 
-            this.tabControl1.Controls.Add(this.tabPage_ScanBak);
+            this.tabControl1.Controls.Add(this.tabPage_ScanBank);
             this.tabControl1.Controls.Add(this.tabPage_Dummy1);
             this.tabControl1.Controls.Add(this.tabPage_Dummy2);
             this.tabControl1.Controls.Add(this.tabPage_Dummy3);
@@ -579,16 +579,16 @@ namespace BCD160DN_SS
             this.tabControl1.TabIndex = 2;
             this.tabControl1.SelectedIndexChanged += new global::System.EventHandler(this.tabControl1_SelectedIndexChanged);
             // 
-            // tabPage_ScanBak
+            // tabPage_ScanBank
             // 
-            this.tabPage_ScanBak.Controls.Add(this.panel2);
-            this.tabPage_ScanBak.Location = new global::System.Drawing.Point(4, 91);
-            this.tabPage_ScanBak.Name = "tabPage_ScanBak";
-            this.tabPage_ScanBak.Padding = new global::System.Windows.Forms.Padding(3);
-            this.tabPage_ScanBak.Size = new global::System.Drawing.Size(1000, 378);
-            this.tabPage_ScanBak.TabIndex = 22;
-            this.tabPage_ScanBak.Text = "Scan Bank";
-            this.tabPage_ScanBak.UseVisualStyleBackColor = true;
+            this.tabPage_ScanBank.Controls.Add(this.panel2);
+            this.tabPage_ScanBank.Location = new global::System.Drawing.Point(4, 91);
+            this.tabPage_ScanBank.Name = "tabPage_ScanBank";
+            this.tabPage_ScanBank.Padding = new global::System.Windows.Forms.Padding(3);
+            this.tabPage_ScanBank.Size = new global::System.Drawing.Size(1000, 378);
+            this.tabPage_ScanBank.TabIndex = 22;
+            this.tabPage_ScanBank.Text = "Scan Bank";
+            this.tabPage_ScanBank.UseVisualStyleBackColor = true;
             // 
             // panel2
             // 
@@ -932,13 +932,13 @@ namespace BCD160DN_SS
             // 
             // groupBox6
             // 
-            this.groupBox6.Controls.Add(this.label__gsrchRec);
+            this.groupBox6.Controls.Add(this.label_gsrchRec);
             this.groupBox6.Controls.Add(this.label7);
             this.groupBox6.Controls.Add(this.comboBox_gsrchRec);
             this.groupBox6.Controls.Add(this.comboBox_gsrchAtt);
             this.groupBox6.Controls.Add(this.comboBox_gsrchDelay);
             this.groupBox6.Controls.Add(this.label28);
-            this.groupBox6.Controls.Add(this.comboBox_gsrchD_lWaitTime);
+            this.groupBox6.Controls.Add(this.comboBox_gsrchDigitalWaitTime);
             this.groupBox6.Controls.Add(this.label27);
             this.groupBox6.Location = new global::System.Drawing.Point(8, 3);
             this.groupBox6.Name = "groupBox6";
@@ -947,14 +947,14 @@ namespace BCD160DN_SS
             this.groupBox6.TabStop = false;
             this.groupBox6.Text = "Options";
             // 
-            // label__gsrchRec
+            // label_gsrchRec
             // 
-            this.label__gsrchRec.AutoSize = true;
-            this.label__gsrchRec.Location = new global::System.Drawing.Point(11, 123);
-            this.label__gsrchRec.Name = "label__gsrchRec";
-            this.label__gsrchRec.Size = new global::System.Drawing.Size(78, 24);
-            this.label__gsrchRec.TabIndex = 4;
-            this.label__gsrchRec.Text = "Record";
+            this.label_gsrchRec.AutoSize = true;
+            this.label_gsrchRec.Location = new global::System.Drawing.Point(11, 123);
+            this.label_gsrchRec.Name = "label_gsrchRec";
+            this.label_gsrchRec.Size = new global::System.Drawing.Size(78, 24);
+            this.label_gsrchRec.TabIndex = 4;
+            this.label_gsrchRec.Text = "Record";
             // 
             // label7
             // 
@@ -1001,14 +1001,14 @@ namespace BCD160DN_SS
             this.label28.TabIndex = 2;
             this.label28.Text = "Attenuator";
             // 
-            // comboBox_gsrchD_lWaitTime
+            // comboBox_gsrchDigitalWaitTime
             // 
-            this.comboBox_gsrchD_lWaitTime.FormattingEnabled = true;
-            this.comboBox_gsrchD_lWaitTime.Location = new global::System.Drawing.Point(238, 164);
-            this.comboBox_gsrchD_lWaitTime.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.comboBox_gsrchD_lWaitTime.Name = "comboBox_gsrchD_lWaitTime";
-            this.comboBox_gsrchD_lWaitTime.Size = new global::System.Drawing.Size(200, 32);
-            this.comboBox_gsrchD_lWaitTime.TabIndex = 7;
+            this.comboBox_gsrchDigitalWaitTime.FormattingEnabled = true;
+            this.comboBox_gsrchDigitalWaitTime.Location = new global::System.Drawing.Point(238, 164);
+            this.comboBox_gsrchDigitalWaitTime.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.comboBox_gsrchDigitalWaitTime.Name = "comboBox_gsrchDigitalWaitTime";
+            this.comboBox_gsrchDigitalWaitTime.Size = new global::System.Drawing.Size(200, 32);
+            this.comboBox_gsrchDigitalWaitTime.TabIndex = 7;
             // 
             // label27
             // 
@@ -1036,7 +1036,7 @@ namespace BCD160DN_SS
             // groupBox1
             // 
             this.groupBox1.Controls.Add(this.label8);
-            this.groupBox1.Controls.Add(this.comboBox_gsrchTonerSearch);
+            this.groupBox1.Controls.Add(this.comboBox_gsrchToneSearch);
             this.groupBox1.Location = new global::System.Drawing.Point(16, 13);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new global::System.Drawing.Size(458, 142);
@@ -1053,18 +1053,18 @@ namespace BCD160DN_SS
             this.label8.TabIndex = 0;
             this.label8.Text = "Tone/Code Search";
             // 
-            // comboBox_gsrchTonerSearch
+            // comboBox_gsrchToneSearch
             // 
-            this.comboBox_gsrchTonerSearch.FormattingEnabled = true;
-            this.comboBox_gsrchTonerSearch.Location = new global::System.Drawing.Point(238, 32);
-            this.comboBox_gsrchTonerSearch.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.comboBox_gsrchTonerSearch.Name = "comboBox_gsrchTonerSearch";
-            this.comboBox_gsrchTonerSearch.Size = new global::System.Drawing.Size(199, 32);
-            this.comboBox_gsrchTonerSearch.TabIndex = 1;
+            this.comboBox_gsrchToneSearch.FormattingEnabled = true;
+            this.comboBox_gsrchToneSearch.Location = new global::System.Drawing.Point(238, 32);
+            this.comboBox_gsrchToneSearch.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.comboBox_gsrchToneSearch.Name = "comboBox_gsrchToneSearch";
+            this.comboBox_gsrchToneSearch.Size = new global::System.Drawing.Size(199, 32);
+            this.comboBox_gsrchToneSearch.TabIndex = 1;
             // 
             // groupBox11
             // 
-            this.groupBox11.Controls.Add(this.checkedListBox_Gll);
+            this.groupBox11.Controls.Add(this.listBox_Gll);
             this.groupBox11.Controls.Add(this.button1);
             this.groupBox11.Location = new global::System.Drawing.Point(480, 13);
             this.groupBox11.Name = "groupBox11";
@@ -1073,17 +1073,17 @@ namespace BCD160DN_SS
             this.groupBox11.TabStop = false;
             this.groupBox11.Text = "Search L/O List";
             // 
-            // checkedListBox_Gll
+            // listBox_Gll
             // 
-            this.checkedListBox_Gll.Anchor = ((global::System.Windows.Forms.AnchorStyles)((((global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Bottom) 
+            this.listBox_Gll.Anchor = ((global::System.Windows.Forms.AnchorStyles)((((global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Bottom) 
             | global::System.Windows.Forms.AnchorStyles.Left) 
             | global::System.Windows.Forms.AnchorStyles.Right)));
-            this.checkedListBox_Gll.FormattingEnabled = true;
-            this.checkedListBox_Gll.ItemHeight = 24;
-            this.checkedListBox_Gll.Location = new global::System.Drawing.Point(6, 30);
-            this.checkedListBox_Gll.Name = "checkedListBox_Gll";
-            this.checkedListBox_Gll.Size = new global::System.Drawing.Size(409, 220);
-            this.checkedListBox_Gll.TabIndex = 0;
+            this.listBox_Gll.FormattingEnabled = true;
+            this.listBox_Gll.ItemHeight = 24;
+            this.listBox_Gll.Location = new global::System.Drawing.Point(6, 30);
+            this.listBox_Gll.Name = "listBox_Gll";
+            this.listBox_Gll.Size = new global::System.Drawing.Size(409, 220);
+            this.listBox_Gll.TabIndex = 0;
             // 
             // button1
             // 
@@ -1095,7 +1095,7 @@ namespace BCD160DN_SS
             this.button1.TabIndex = 1;
             this.button1.Text = "Review && Edit";
             this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new global::System.EventHandler(this.unlockAllFrequenciesToolStripMenuItem_Click);
+            this.button1.Click += new global::System.EventHandler(this.button1_Click);
             // 
             // groupBox5
             // 
@@ -1574,7 +1574,7 @@ namespace BCD160DN_SS
             this.selectAllScanBankToolStripMenuItem,
             this.clearAllScanBankToolStripMenuItem,
             this.toolStripSeparator3,
-            this.seletcAllCustomBanksToolStripMenuItem,
+            this.selectAllCustomBanksToolStripMenuItem,
             this.clearAllCustomBanksToolStripMenuItem});
             this.contextMenu_Banks.Name = "contextMenu_Banks";
             this.contextMenu_Banks.Size = new global::System.Drawing.Size(285, 106);
@@ -1598,12 +1598,12 @@ namespace BCD160DN_SS
             this.toolStripSeparator3.Name = "toolStripSeparator3";
             this.toolStripSeparator3.Size = new global::System.Drawing.Size(281, 6);
             // 
-            // seletcAllCustomBanksToolStripMenuItem
+            // selectAllCustomBanksToolStripMenuItem
             // 
-            this.seletcAllCustomBanksToolStripMenuItem.Name = "seletcAllCustomBanksToolStripMenuItem";
-            this.seletcAllCustomBanksToolStripMenuItem.Size = new global::System.Drawing.Size(284, 24);
-            this.seletcAllCustomBanksToolStripMenuItem.Text = "Seletc All Custom Search Banks";
-            this.seletcAllCustomBanksToolStripMenuItem.Click += new global::System.EventHandler(this.seletcAllCustomBanksToolStripMenuItem_Click);
+            this.selectAllCustomBanksToolStripMenuItem.Name = "selectAllCustomBanksToolStripMenuItem";
+            this.selectAllCustomBanksToolStripMenuItem.Size = new global::System.Drawing.Size(284, 24);
+            this.selectAllCustomBanksToolStripMenuItem.Text = "Seletc All Custom Search Banks";
+            this.selectAllCustomBanksToolStripMenuItem.Click += new global::System.EventHandler(this.selectAllCustomBanksToolStripMenuItem_Click);
             // 
             // clearAllCustomBanksToolStripMenuItem
             // 
@@ -2633,7 +2633,7 @@ namespace BCD160DN_SS
             this.groupBox3.Controls.Add(this.label43);
             this.groupBox3.Controls.Add(this.label38);
             this.groupBox3.Controls.Add(this.label37);
-            this.groupBox3.Controls.Add(this.comboBox_PriorityMaxhan);
+            this.groupBox3.Controls.Add(this.comboBox_PriorityMaxChannel);
             this.groupBox3.Controls.Add(this.comboBox_PriorityInterval);
             this.groupBox3.Controls.Add(this.comboBox_PriorityMode);
             this.groupBox3.Location = new global::System.Drawing.Point(440, 24);
@@ -2670,14 +2670,14 @@ namespace BCD160DN_SS
             this.label37.TabIndex = 4;
             this.label37.Text = "Max Channels/Priority Scan";
             // 
-            // comboBox_PriorityMaxhan
+            // comboBox_PriorityMaxChannel
             // 
-            this.comboBox_PriorityMaxhan.FormattingEnabled = true;
-            this.comboBox_PriorityMaxhan.Location = new global::System.Drawing.Point(351, 138);
-            this.comboBox_PriorityMaxhan.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.comboBox_PriorityMaxhan.Name = "comboBox_PriorityMaxhan";
-            this.comboBox_PriorityMaxhan.Size = new global::System.Drawing.Size(164, 32);
-            this.comboBox_PriorityMaxhan.TabIndex = 5;
+            this.comboBox_PriorityMaxChannel.FormattingEnabled = true;
+            this.comboBox_PriorityMaxChannel.Location = new global::System.Drawing.Point(351, 138);
+            this.comboBox_PriorityMaxChannel.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.comboBox_PriorityMaxChannel.Name = "comboBox_PriorityMaxChannel";
+            this.comboBox_PriorityMaxChannel.Size = new global::System.Drawing.Size(164, 32);
+            this.comboBox_PriorityMaxChannel.TabIndex = 5;
             // 
             // comboBox_PriorityInterval
             // 
@@ -2747,7 +2747,7 @@ namespace BCD160DN_SS
             this.Name = "Main";
             this.Text = "BCxxxx SS";
             this.FormClosing += new global::System.Windows.Forms.FormClosingEventHandler(this.Main_FormClosing);
-            this.Load += new global::System.EventHandler(this.Form1_Load);
+            this.Load += new global::System.EventHandler(this.Main_Load);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.toolStrip1.ResumeLayout(false);
@@ -2755,7 +2755,7 @@ namespace BCD160DN_SS
             this.statusStrip1.ResumeLayout(false);
             this.statusStrip1.PerformLayout();
             this.tabControl1.ResumeLayout(false);
-            this.tabPage_ScanBak.ResumeLayout(false);
+            this.tabPage_ScanBank.ResumeLayout(false);
             this.panel2.ResumeLayout(false);
             this.panel2.PerformLayout();
             this.tabPage_CustomSearch.ResumeLayout(false);

@@ -13,7 +13,7 @@ namespace BCD160DN_SS
             InitializeComponent();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void Main_Load(object sender, EventArgs e)
         {
             // GetSettingsName also records the target model when the argument has a known
             // extension, so this call has side effects.

@@ -209,38 +209,38 @@ namespace BCD160DN_SS
             form.ShowDialog();
         }
 
-        private void unlockAllFrequenciesToolStripMenuItem_Click(object sender, EventArgs e)
+        private void button1_Click(object sender, EventArgs e)
         {
             ViewFrequenciesListForm form = new ViewFrequenciesListForm(Database.SearchLockouts.FrequenciesList, 200u, Database.SearchLockouts, "Search L/O Frequencies");
             if (form.ShowDialog() == DialogResult.OK)
             {
-                checkedListBox_Gll.Items.Clear();
+                listBox_Gll.Items.Clear();
                 Database.SearchLockouts.Sort();
                 foreach (FrequencyItem item in Database.SearchLockouts.FrequenciesList)
                 {
-                    checkedListBox_Gll.Items.Add(item.ToGuiString());
+                    listBox_Gll.Items.Add(item.ToGuiString());
                 }
             }
         }
 
         private void selectAllScanBankToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ChangeCkekedboxOnBanksTab(chkListBox_ScanBank, true);
+            ChangeCheckedBoxesOnBanksTab(chkListBox_ScanBank, true);
         }
 
         private void clearAllScanBankToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ChangeCkekedboxOnBanksTab(chkListBox_ScanBank, false);
+            ChangeCheckedBoxesOnBanksTab(chkListBox_ScanBank, false);
         }
 
-        private void seletcAllCustomBanksToolStripMenuItem_Click(object sender, EventArgs e)
+        private void selectAllCustomBanksToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ChangeCkekedboxOnBanksTab(chkListBox_CustomBank, true);
+            ChangeCheckedBoxesOnBanksTab(chkListBox_CustomBank, true);
         }
 
         private void clearAllCustomBanksToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ChangeCkekedboxOnBanksTab(chkListBox_CustomBank, false);
+            ChangeCheckedBoxesOnBanksTab(chkListBox_CustomBank, false);
         }
 
         private void selectAllServiceBanksToolStripMenuItem_Click(object sender, EventArgs e)
@@ -259,13 +259,13 @@ namespace BCD160DN_SS
         {
         }
 
-        private void ChangeCkekedboxOnBanksTab(CheckedListBox ctrl, bool stat)
+        private void ChangeCheckedBoxesOnBanksTab(CheckedListBox ctrl, bool stat)
         {
             for (int i = 0; i < ctrl.Items.Count; i++)
             {
                 ctrl.SetItemChecked(i, stat);
             }
-            foreach (GuiCheckedListBox listBox in guiCheckedListBox)
+            foreach (GuiCheckedListBox listBox in GuiCheckedListBoxes)
             {
                 listBox.GetFormControl();
             }
@@ -287,7 +287,7 @@ namespace BCD160DN_SS
                         }
                     }
                 }
-                foreach (GuiTextBox textBox in GuiTextBoxs)
+                foreach (GuiTextBox textBox in GuiTextBoxes)
                 {
                     if (textBox.Focused)
                     {
@@ -313,9 +313,9 @@ namespace BCD160DN_SS
             {
                 string[] names = Database.ServiceList.GetServiceListNames();
                 SearchKeyList.Feedback_ServiceListName(names);
-                GuiCombBoxs[0].UpdateItems();
-                GuiCombBoxs[1].UpdateItems();
-                GuiCombBoxs[2].UpdateItems();
+                GuiComboBoxes[0].UpdateItems();
+                GuiComboBoxes[1].UpdateItems();
+                GuiComboBoxes[2].UpdateItems();
             }
         }
 

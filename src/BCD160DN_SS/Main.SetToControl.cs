@@ -27,7 +27,7 @@ namespace BCD160DN_SS
 
                 //////////////////////////////////////////////////////////////////////////
                 // Setting...
-                GuiTextBoxs = new GuiTextBox[79]{
+                GuiTextBoxes = new GuiTextBox[79]{
                         new GuiTextBox(textBox_ScanBankName1,   Database.ChannelDatabase.SystemList[0].NameTag),
  	                    new GuiTextBox(textBox_ScanBankName2,   Database.ChannelDatabase.SystemList[1].NameTag),
  	                    new GuiTextBox(textBox_ScanBankName3,   Database.ChannelDatabase.SystemList[2].NameTag),
@@ -112,7 +112,7 @@ namespace BCD160DN_SS
 
                 // Each wrapper pairs a combo box with a stored option. The pairs are kept on the
                 // form as well as filled right away here.
-                GuiCombBoxs = new GuiCombobox[29]{
+                GuiComboBoxes = new GuiCombobox[29]{
                     // CB setting 
                         new GuiCombobox(comboBox_srchkey1, Database.GlobalOption.SrchKey1),
                         new GuiCombobox(comboBox_srchkey2, Database.GlobalOption.SrchKey2),
@@ -122,7 +122,7 @@ namespace BCD160DN_SS
                         new GuiCombobox(comboBox_GAttenuator, Database.GlobalOption.G_Attenuator),
                         new GuiCombobox(comboBox_PriorityMode, Database.GlobalOption.PriorityScanMode),
                         new GuiCombobox(comboBox_PriorityInterval, Database.GlobalOption.PriorityInterval),
-                        new GuiCombobox(comboBox_PriorityMaxhan, Database.GlobalOption.PriorityMaxChannel),
+                        new GuiCombobox(comboBox_PriorityMaxChannel, Database.GlobalOption.PriorityMaxChannel),
                         new GuiCombobox(comboBox_Volume, Database.GlobalOption.Volume),
                         new GuiCombobox(comboBox_Squelch, Database.GlobalOption.Squelch),
                         new GuiCombobox(comboBox_KeyLock, Database.GlobalOption.KeyLock),
@@ -131,10 +131,10 @@ namespace BCD160DN_SS
                         new GuiCombobox(comboBox_LightModeHandy, Database.GlobalOption.BacklightMode_for_Handy),
                         new GuiCombobox(comboBox_LightDimmerHandy, Database.GlobalOption.BacklightDimmer_for_Handy),
                         new GuiCombobox(comboBox_gsrchDelay, Database.GeneralSearch.Dlay),
-                        new GuiCombobox(comboBox_gsrchTonerSearch, Database.GeneralSearch.ToneSearch),
+                        new GuiCombobox(comboBox_gsrchToneSearch, Database.GeneralSearch.ToneSearch),
                         new GuiCombobox(comboBox_gsrchAtt, Database.GeneralSearch.Attenuator),
                         new GuiCombobox(comboBox_gsrchRec, Database.GeneralSearch.Record),
-                        new GuiCombobox(comboBox_gsrchD_lWaitTime, Database.GeneralSearch.DigitalWatingTime),
+                        new GuiCombobox(comboBox_gsrchDigitalWaitTime, Database.GeneralSearch.DigitalWatingTime),
                         new GuiCombobox(comboBox_WxPriority, Database.GlobalOption.WxPriority),
                         new GuiCombobox(comboBox_WxAtt, Database.GlobalOption.WxAttenuator),
                         new GuiCombobox(comboBox_WxDelay, Database.GlobalOption.WxDelay),
@@ -147,7 +147,7 @@ namespace BCD160DN_SS
                 };
                 // Each check box enables the broadcast-screen band whose number matches its own, 0
                 // to 9, the same bands as the lower and upper text boxes above.
-                GuiCheckBoxs = new GuiCheckBox[10]{
+                GuiCheckBoxes = new GuiCheckBox[10]{
                         new GuiCheckBox(checkBox_BcsBand0, Database.CustomBroadcastScreen.Bands[0].BandEnable),
 	                    new GuiCheckBox(checkBox_BcsBand1, Database.CustomBroadcastScreen.Bands[1].BandEnable),
 	                    new GuiCheckBox(checkBox_BcsBand2, Database.CustomBroadcastScreen.Bands[2].BandEnable),
@@ -162,49 +162,49 @@ namespace BCD160DN_SS
 
                 // Checked list boxes for scan bank lockout, custom search banks to avoid, and
                 // preset broadcast-screen bands.
-                guiCheckedListBox = new GuiCheckedListBox[3]{
+                GuiCheckedListBoxes = new GuiCheckedListBox[3]{
                         new GuiCheckedListBox(chkListBox_ScanBank,   Database.ChannelDatabase.BankLockoutArray.bands),
 	                    new GuiCheckedListBox(chkListBox_CustomBank, Database.CustomSearch.SrchBanksAvoid.bands),
 	                    new GuiCheckedListBox(checked_ListBroadcastScreen, Database.PresetBroadcastScreen.BroadcastBands)
                 };
                 //////////////////////////////////////////////////////////////////////////
 
-                checkedListBox_Gll.Items.Clear();
+                listBox_Gll.Items.Clear();
                 // The lockout list is sorted before it is shown, so it appears in sorted order.
                 // The same fill is repeated below, and it clears the list box first, so doing it
                 // twice leaves no duplicate items.
                 Database.SearchLockouts.Sort();
                 foreach (FrequencyItem fi in Database.SearchLockouts.FrequenciesList)
                 {
-                    checkedListBox_Gll.Items.Add(fi.ToGuiString());
+                    listBox_Gll.Items.Add(fi.ToGuiString());
                 }
 
                 #region 画面要素にテキストをセットします。
 
                 // The wrappers are all built first and then filled type by type. This step pushes
                 // every stored text value into its text box.
-                foreach (GuiTextBox guiText in GuiTextBoxs)
+                foreach (GuiTextBox guiText in GuiTextBoxes)
                 {
                     guiText.SetToControl();
                 }
                 #endregion
 
                 #region コンボボックスを構築します。
-                foreach (GuiCombobox guiCb in GuiCombBoxs)
+                foreach (GuiCombobox guiCb in GuiComboBoxes)
                 {
                     guiCb.SetToControl();
                 }
                 #endregion
 
                 #region チェックボックスを構築します。
-                foreach (GuiCheckBox guiChkbox in GuiCheckBoxs)
+                foreach (GuiCheckBox guiChkbox in GuiCheckBoxes)
                 {
                     guiChkbox.SetToControl();
                 }
                 #endregion
 
                 #region チェック リスト ボックス を構築します。
-                foreach (GuiCheckedListBox guiChecked in guiCheckedListBox)
+                foreach (GuiCheckedListBox guiChecked in GuiCheckedListBoxes)
                 {
                     guiChecked.SetToControl();
                 }
@@ -212,13 +212,13 @@ namespace BCD160DN_SS
 
                 #region ロックアウトチャネルリストを構築します。
 
-                checkedListBox_Gll.Items.Clear();
+                listBox_Gll.Items.Clear();
                 // Sorting again before the second fill gives the same order, since the list has
                 // not changed in between.
                 Database.SearchLockouts.Sort();
                 foreach (FrequencyItem fi in Database.SearchLockouts.FrequenciesList)
                 {
-                    checkedListBox_Gll.Items.Add(fi.ToGuiString());
+                    listBox_Gll.Items.Add(fi.ToGuiString());
                 }
 
                 #endregion
@@ -355,7 +355,7 @@ namespace BCD160DN_SS
                     {
                         label_WxRecord.Enabled = true;
                         comboBox_WxRecord.Enabled = true;
-                        label__gsrchRec.Enabled = true;
+                        label_gsrchRec.Enabled = true;
                         comboBox_gsrchRec.Enabled = true;
                         groupBox_Bcd260dn.Enabled = true;
                         groupBox_Bcd160dn.Enabled = false;
@@ -364,7 +364,7 @@ namespace BCD160DN_SS
                     {
                         label_WxRecord.Enabled = false;
                         comboBox_WxRecord.Enabled = false;
-                        label__gsrchRec.Enabled = false;
+                        label_gsrchRec.Enabled = false;
                         comboBox_gsrchRec.Enabled = false;
                         groupBox_Bcd260dn.Enabled = false;
                         groupBox_Bcd160dn.Enabled = true;

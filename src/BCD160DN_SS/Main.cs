@@ -23,7 +23,7 @@ namespace BCD160DN_SS
         private TabPage tabPageMiscellaneous;
         private Label label4;
         private Label label3;
-        private ComboBox comboBox_gsrchTonerSearch;
+        private ComboBox comboBox_gsrchToneSearch;
         private Label label8;
         private ComboBox comboBox_PriorityMode;
         private ComboBox comboBox_Contrast;
@@ -72,7 +72,7 @@ namespace BCD160DN_SS
         private ToolStripMenuItem selectAllScanBankToolStripMenuItem;
         private ToolStripMenuItem clearAllScanBankToolStripMenuItem;
         private ToolStripSeparator toolStripSeparator3;
-        private ToolStripMenuItem seletcAllCustomBanksToolStripMenuItem;
+        private ToolStripMenuItem selectAllCustomBanksToolStripMenuItem;
         private ToolStripMenuItem clearAllCustomBanksToolStripMenuItem;
         private OpenFileDialog openFileDialog1;
         private ToolStripButton toolStripButton3;
@@ -139,7 +139,7 @@ namespace BCD160DN_SS
         private TextBox textBox_OpeningMessage3;
         private TextBox textBox_OpeningMessage2;
         private TextBox textBox_OpeningMessage1;
-        private ComboBox comboBox_PriorityMaxhan;
+        private ComboBox comboBox_PriorityMaxChannel;
         private ComboBox comboBox_PriorityInterval;
         private TabPage tabPage_Wx;
         private ComboBox comboBox_WxPriority;
@@ -210,7 +210,7 @@ namespace BCD160DN_SS
         private Label label33;
         private ComboBox comboBox_WxAtt;
         private Label label31;
-        private TabPage tabPage_ScanBak;
+        private TabPage tabPage_ScanBank;
         private Panel panel2;
         /// <summary>
         /// Names for scan banks 1 to 10, numbered from 1, while the broadcast screen band controls
@@ -240,7 +240,7 @@ namespace BCD160DN_SS
         private GroupBox groupBox8;
         private GroupBox groupBox7;
         private Button button1;
-        private ListBox checkedListBox_Gll;
+        private ListBox listBox_Gll;
         private GroupBox groupBox11;
         private GroupBox groupBox1;
         private ComboBox comboBox_WxRecord;
@@ -285,33 +285,33 @@ namespace BCD160DN_SS
         private Label label9;
         private TabPage tabPage_QuickSearch;
         private GroupBox groupBox6;
-        private Label label__gsrchRec;
+        private Label label_gsrchRec;
         private Label label7;
         private ComboBox comboBox_gsrchRec;
         private ComboBox comboBox_gsrchAtt;
         private ComboBox comboBox_gsrchDelay;
         private Label label28;
-        private ComboBox comboBox_gsrchD_lWaitTime;
+        private ComboBox comboBox_gsrchDigitalWaitTime;
         private Label label27;
         /// <summary>
         /// Holds the form's text boxes as GuiTextBox wrappers so settings can be handled as one
         /// collection rather than field by field; stays null until filled elsewhere.
         /// </summary>
-        private GuiTextBox[] GuiTextBoxs;
+        private GuiTextBox[] GuiTextBoxes;
         /// <summary>
         /// Combo boxes as GuiCombobox wrappers, kept alongside the text box array for the same
         /// collection-wide handling.
         /// </summary>
-        private GuiCombobox[] GuiCombBoxs;
+        private GuiCombobox[] GuiComboBoxes;
         /// <summary>
         /// Check boxes as GuiCheckBox wrappers, including the per-band broadcast screen enables.
         /// </summary>
-        private GuiCheckBox[] GuiCheckBoxs;
+        private GuiCheckBox[] GuiCheckBoxes;
         /// <summary>
         /// Checked list boxes as GuiCheckedListBox wrappers, such as the scan and custom bank
         /// selection lists.
         /// </summary>
-        private GuiCheckedListBox[] guiCheckedListBox;
+        private GuiCheckedListBox[] GuiCheckedListBoxes;
         /// <summary>
         /// Path of the settings file in use; null until a file has been opened or saved under a
         /// name.

@@ -112,7 +112,7 @@ namespace BCD160DN_SS {
             this.Name = "OpeningForm";
             this.ShowIcon = false;
             this.Text = "Font Size";
-            this.Load += new System.EventHandler(this.OptionFontForm_Load);
+            this.Load += new System.EventHandler(this.OpeningForm_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

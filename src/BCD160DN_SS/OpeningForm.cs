@@ -15,7 +15,7 @@ namespace BCD160DN_SS {
         /// Model index 0 is BCD160DN and 1 is BCD260DN, matching the order the items are added. A
         /// stored index outside 0 to 1 throws when assigned to SelectedIndex.
         /// </summary>
-        private void OptionFontForm_Load(object sender,EventArgs e) {
+        private void OpeningForm_Load(object sender,EventArgs e) {
             this.Font = new System.Drawing.Font("Arial", (float)Properties.Settings.Default.FontSize);
 
             string Version = "BCD160DN,BCD260DN_SS";
