@@ -211,7 +211,7 @@ namespace BCD160DN_SS
 
         private void button1_Click(object sender, EventArgs e)
         {
-            ViewFrequenciesListForm form = new ViewFrequenciesListForm(Database.SearchLockouts.FrequenciesList, 200u, Database.SearchLockouts, "Search L/O Frequencies");
+            ViewFrequenciesListForm form = new ViewFrequenciesListForm(Database.SearchLockouts.FrequenciesList, DEFINE.MaxGlobalLockout, Database.SearchLockouts, "Search L/O Frequencies");
             if (form.ShowDialog() == DialogResult.OK)
             {
                 listBox_Gll.Items.Clear();
@@ -302,7 +302,7 @@ namespace BCD160DN_SS
 
         private void button_IfExchange_Click(object sender, EventArgs e)
         {
-            ViewFrequenciesListForm form = new ViewFrequenciesListForm(Database.IfExchanges.FrequenciesList, 100u, Database.IfExchanges, "Intermediate Frequency Exchange");
+            ViewFrequenciesListForm form = new ViewFrequenciesListForm(Database.IfExchanges.FrequenciesList, DEFINE.MaxIfxFrequencies, Database.IfExchanges, "Intermediate Frequency Exchange");
             form.DuplicatedMessage = SntlMsgId.Duplicated_IfxFrequency;
             form.ShowDialog();
         }

@@ -242,7 +242,7 @@ namespace BCD160DN_SS
 
                 #region 各Bankページを動的に構築
                 // Conventional
-                for (int i = 0; i < 10; i++)
+                for (int i = 0; i < DEFINE.NumberOfScanBanks; i++)
                 {
                     // Each of the first ten systems is taken as hpdbConventional; if one is
                     // another type, "as" gives null and s.ChannelList throws. That exception is
@@ -253,7 +253,7 @@ namespace BCD160DN_SS
                     // service, search and tone-out grids pass false. The Band Defaults grid passes
                     // true as well.
                     GuiGridPanel<hpdbSystem, hpdbCFrequency> gui =
-                        new GuiGridPanel<hpdbSystem, hpdbCFrequency>(s, s.ChannelList, 100, true);
+                        new GuiGridPanel<hpdbSystem, hpdbCFrequency>(s, s.ChannelList, DEFINE.NumberOfChannelsPerBank, true);
 
                     gui.SetToControl();
 
@@ -269,7 +269,7 @@ namespace BCD160DN_SS
                 // Service List Bank
                 {
                     GuiGridPanel<DbServiceList, ss_ServiceList> guiServiceList =
-                        new GuiGridPanel<DbServiceList, ss_ServiceList>(Database.ServiceList, Database.ServiceList.BankList, 14, false);
+                        new GuiGridPanel<DbServiceList, ss_ServiceList>(Database.ServiceList, Database.ServiceList.BankList, DEFINE.NumberOfServiceLists, false);
 
                     guiServiceList.SetToControl();
 
@@ -296,7 +296,7 @@ namespace BCD160DN_SS
                 // Custom Search
                 {
                     GuiGridPanel<DbCustomSearch, ss_CustomBank> guiCustomSearch =
-                        new GuiGridPanel<DbCustomSearch, ss_CustomBank>(Database.CustomSearch, Database.CustomSearch.BankList, 10, false);
+                        new GuiGridPanel<DbCustomSearch, ss_CustomBank>(Database.CustomSearch, Database.CustomSearch.BankList, DEFINE.NumberOfCustomRanges, false);
 
                     guiCustomSearch.SetToControl();
 
@@ -317,7 +317,7 @@ namespace BCD160DN_SS
                     tabControl1.TabPages["tabPage_ToneOut"].Dispose();
 
                     GuiGridPanel<DbToneOut, ss_ToneOutChannel> guiToneOut =
-                        new GuiGridPanel<DbToneOut, ss_ToneOutChannel>(Database.ToneOut, Database.ToneOut.List, 10, false);
+                        new GuiGridPanel<DbToneOut, ss_ToneOutChannel>(Database.ToneOut, Database.ToneOut.List, DEFINE.NumberOfToneoutChannels, false);
 
                     guiToneOut.SetToControl();
 

@@ -16,10 +16,9 @@ namespace BCD160DN_SS {
         /// stored index outside 0 to 1 throws when assigned to SelectedIndex.
         /// </summary>
         private void OpeningForm_Load(object sender,EventArgs e) {
-            this.Font = new System.Drawing.Font("Arial", (float)Properties.Settings.Default.FontSize);
+            this.Font = new System.Drawing.Font("Arial", Properties.Settings.Default.FontSize);
 
-            string Version = "BCD160DN,BCD260DN_SS";
-            this.Text = Version;
+            this.Text = "BCD160DN,BCD260DN_SS";
 
             comboBox_Model.DropDownStyle = ComboBoxStyle.DropDownList;
             comboBox_Model.Items.Add("BCD160DN");
@@ -50,7 +49,7 @@ namespace BCD160DN_SS {
         private void comboBox_FontSize_SelectedIndexChanged(object sender,EventArgs e) {
             int Size;
             Int32.TryParse(comboBox_FontSize.Text, out Size);
-            this.Font = new System.Drawing.Font("Arial", (float)Size);
+            this.Font = new System.Drawing.Font("Arial", Size);
         }
 
         /// <summary>

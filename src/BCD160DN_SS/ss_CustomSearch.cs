@@ -42,9 +42,9 @@ namespace BCD160DN_SS
 
             // The array holds each bank's own BankStatus object, so the check-box list works on
             // those same items.
-            CheckBoxItem[] bnd = new CheckBoxItem[10];
+            CheckBoxItem[] bnd = new CheckBoxItem[DEFINE.NumberOfCustomRanges];
             //建立基本儲存資料
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < DEFINE.NumberOfCustomRanges; i++)
             {
                 ss_CustomBank o = new ss_CustomBank(this);
                 o.MyId.Value = i + 1;
@@ -95,7 +95,7 @@ namespace BCD160DN_SS
         private ss_CustomBank SearchBank(int bankno)
         {
             // Banks 1 to 10 map to indices 0 to 9. Any other number returns null.
-            if (bankno >= 1 && bankno <= 10)
+            if (bankno >= 1 && bankno <= DEFINE.MaxCustomBankIndex)
             {
                 return BankList[bankno - 1];
             }

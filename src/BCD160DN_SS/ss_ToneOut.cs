@@ -42,7 +42,7 @@ namespace BCD160DN_SS
             // 146000000 Hz.
             uint ini_freq = 137000000;
 
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < DEFINE.NumberOfToneoutChannels; i++)
             {
                 ss_ToneOutChannel o = new ss_ToneOutChannel(this);
                 o.MyId.Value = i + 1;
@@ -80,7 +80,7 @@ namespace BCD160DN_SS
             int nId;
             // An id that fails to parse becomes 0, which is out of range, so null is returned.
             int.TryParse(id, out nId);
-            if (nId >= 1 && nId <= 10)
+            if (nId >= 1 && nId <= DEFINE.NumberOfToneoutChannels)
             {
                 return List[nId - 1];
             }
