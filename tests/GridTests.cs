@@ -82,7 +82,7 @@ namespace BCD160DN_SS.Tests
             {
                 Ui.Get<ComboBox>(f, "ComboBox_AudioOption").SelectedIndex = 1;
                 Ui.Get<ComboBox>(f, "ComboBox_Ctcss").SelectedIndex = 1;
-                Ui.Get<CheckBox>(f, "CheckBox_ToneLckout").Checked = true;
+                Ui.Get<CheckBox>(f, "CheckBox_ToneLockout").Checked = true;
                 Ui.Get<Button>(f, "button1").PerformClick();
             }))
             {
@@ -183,7 +183,7 @@ namespace BCD160DN_SS.Tests
             grid[Column(grid, "Frequency"), 7].Selected = true;
             using (Dialogs dialogs = new Dialogs(Dialogs.Press(DialogResult.Yes)))
             {
-                Menu(panel, "CleanToolStripMenuItem");
+                Menu(panel, "ClearToolStripMenuItem");
                 Assert.Equal(new[] { "Selected 1 Channel(s) will be cleared. OK?" }, dialogs.Texts);
             }
             Assert.Equal("0.0000", Channel(0, 7).Frequency.ToString());

@@ -173,7 +173,7 @@ namespace BCD160DN_SS.Tests
             Assert.Equal("RAIL", Database.ChannelDatabase.SystemList[4].NameTag.ToString());
             Assert.True(Database.ChannelDatabase.SystemList.All(bank => !bank.Lockout.Checked));
             Assert.False(Database.CustomSearch.BankList[2].BankStatus.Checked);
-            Assert.Equal("5sec", Database.GeneralSearch.Dlay.ToString());
+            Assert.Equal("5sec", Database.GeneralSearch.Delay.ToString());
             Assert.True(Database.PresetBroadcastScreen.BroadcastBands[1].Checked);
             Assert.Equal("118.0000", Database.CustomBroadcastScreen.Bands[0].Lower.ToString());
             Assert.Equal("137.0000", Database.CustomBroadcastScreen.Bands[0].Upper.ToString());

@@ -152,7 +152,7 @@ namespace BCD160DN_SS
         public AttenuatorItem Attenuator;
         public DelayItem Delay;
         public RecordItem Record;
-        public P25WaitingTimeItem DigitalWatingTime;
+        public P25WaitingTimeItem DigitalWaitingTime;
 
         public ss_CustomBank()
             : this(null)
@@ -170,7 +170,7 @@ namespace BCD160DN_SS
             Attenuator = new AttenuatorItem(this);
             Delay = new DelayItem(this);
             Record = new RecordItem(this);
-            DigitalWatingTime = new P25WaitingTimeItem(this);
+            DigitalWaitingTime = new P25WaitingTimeItem(this);
 
             CommandTag = "Custom";
 
@@ -187,7 +187,7 @@ namespace BCD160DN_SS
                 return new ItemClass[] { MyId, NameTag, 
                     Lower,Upper,BankStatus,
                     Step,Modulation,Attenuator,
-                     Delay,Record,DigitalWatingTime};
+                     Delay,Record,DigitalWaitingTime};
             }
         }
 
@@ -199,7 +199,7 @@ namespace BCD160DN_SS
                         NameTag,Lower,Upper,
                         Step, Modulation, Delay,
                         Attenuator,Record,
-                        DigitalWatingTime};
+                        DigitalWaitingTime};
             }
         }
 
@@ -210,7 +210,7 @@ namespace BCD160DN_SS
                 return new ItemClass[] {
                     MyId,NameTag,    
                     Lower, Upper, Step, Modulation,
-					Attenuator, Delay, Record,DigitalWatingTime
+					Attenuator, Delay, Record,DigitalWaitingTime
                 };
             }
         }

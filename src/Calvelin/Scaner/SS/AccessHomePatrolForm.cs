@@ -66,9 +66,9 @@ namespace Calvelin.Scaner.SS
                 // write weights total 100, with the final 60 given to the last write stage.
                 agg = new int[] { 3,10,   2, 2, 1, 2, 2, 8, 5, 1, 1, 1, 1, 1, 60, 0 };
                 	 
-                szId_Complete = SntlMsgId.CompleteWritingToTarget;
-				szId_Failure = SntlMsgId.FailureWriteToTarget;
-				szId_Cancel = SntlMsgId.ConfirmRestoreSetting;
+                msgId_Complete = SntlMsgId.CompleteWritingToTarget;
+				msgId_Failure = SntlMsgId.FailureWriteToTarget;
+				msgId_Cancel = SntlMsgId.ConfirmRestoreSetting;
 			}
 			else
 			{
@@ -82,9 +82,9 @@ namespace Calvelin.Scaner.SS
                     "Complete" };
                 // The read weights also total 100, and the final read stage gets 77.
                 agg = new int[] { 5,1, 2, 1, 1, 1, 4, 2, 1, 1, 1, 1, 2,77, 0 };
-                szId_Complete = SntlMsgId.CompleteReadingFormTarget;
-				szId_Failure = SntlMsgId.FailureReadingFormTarget;
-				szId_Cancel = SntlMsgId.ConfirmRestoreSetting;
+                msgId_Complete = SntlMsgId.CompleteReadingFormTarget;
+				msgId_Failure = SntlMsgId.FailureReadingFormTarget;
+				msgId_Cancel = SntlMsgId.ConfirmRestoreSetting;
 			}
 
             ProgressMessages.Clear();

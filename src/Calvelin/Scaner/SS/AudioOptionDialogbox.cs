@@ -25,7 +25,7 @@ namespace Calvelin.Scaner.SS
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.ComboBox ComboBox_AudioOption;
         private System.Windows.Forms.ComboBox ComboBox_Ctcss;
-        private System.Windows.Forms.CheckBox CheckBox_ToneLckout;
+        private System.Windows.Forms.CheckBox CheckBox_ToneLockout;
         private System.Windows.Forms.GroupBox GroupBox_Analog;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.GroupBox GroupBox_Digital;
@@ -52,7 +52,7 @@ namespace Calvelin.Scaner.SS
             InitializeComponent();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void AudioOptionDialogbox_Load(object sender, EventArgs e)
         {
             this.Font = Settings.Font;
 
@@ -110,7 +110,7 @@ namespace Calvelin.Scaner.SS
                         ComboBox_Ctcss.Text = tokens[0] + " " + tokens[1];
                         if (tokens.Length >= 3)
                         {
-                            CheckBox_ToneLckout.Checked = tokens[2] == "L/O";
+                            CheckBox_ToneLockout.Checked = tokens[2] == "L/O";
                         }
                         break;
                     case "Color":
@@ -193,7 +193,7 @@ namespace Calvelin.Scaner.SS
             ComboBox box = sender as ComboBox;
             // Index 0 is the first CtcssDcss entry, and tone lockout is disabled for it. OK
             // appends " L/O" only while the box is enabled.
-            CheckBox_ToneLckout.Enabled = (box.SelectedIndex != 0);
+            CheckBox_ToneLockout.Enabled = (box.SelectedIndex != 0);
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -207,7 +207,7 @@ namespace Calvelin.Scaner.SS
                         Current = ComboBox_Ctcss.Text;
                         // For example, "DCS 023" with lockout ticked gives "DCS 023 L/O", which
                         // Load splits back into three tokens.
-                        if (CheckBox_ToneLckout.Enabled && CheckBox_ToneLckout.Checked) Current += " L/O";
+                        if (CheckBox_ToneLockout.Enabled && CheckBox_ToneLockout.Checked) Current += " L/O";
                         break;
                 case 2:
                         // This is never null here, because Load sets it before any click can
@@ -230,7 +230,7 @@ namespace Calvelin.Scaner.SS
             this.DialogResult = DialogResult.OK;
         }
 
-        private void radioButton_Digital_xxx_Click(object sender, EventArgs e)
+        private void radioButton_Digital_Click(object sender, EventArgs e)
         {
             RadioButton radio = sender as RadioButton;
             // All three code combo boxes are disabled first, and then only the clicked button's
@@ -258,7 +258,7 @@ namespace Calvelin.Scaner.SS
         {
             this.ComboBox_AudioOption = new System.Windows.Forms.ComboBox();
             this.ComboBox_Ctcss = new System.Windows.Forms.ComboBox();
-            this.CheckBox_ToneLckout = new System.Windows.Forms.CheckBox();
+            this.CheckBox_ToneLockout = new System.Windows.Forms.CheckBox();
             this.GroupBox_Analog = new System.Windows.Forms.GroupBox();
             this.label2 = new System.Windows.Forms.Label();
             this.GroupBox_Digital = new System.Windows.Forms.GroupBox();
@@ -298,22 +298,22 @@ namespace Calvelin.Scaner.SS
             this.ComboBox_Ctcss.TabIndex = 1;
             this.ComboBox_Ctcss.SelectedIndexChanged += new System.EventHandler(this.ComboBox_Ctcss_SelectedIndexChanged);
             // 
-            // CheckBox_ToneLckout
+            // CheckBox_ToneLockout
             // 
-            this.CheckBox_ToneLckout.AutoSize = true;
-            this.CheckBox_ToneLckout.Location = new System.Drawing.Point(31, 130);
-            this.CheckBox_ToneLckout.Margin = new System.Windows.Forms.Padding(7, 6, 7, 6);
-            this.CheckBox_ToneLckout.Name = "CheckBox_ToneLckout";
-            this.CheckBox_ToneLckout.Size = new System.Drawing.Size(120, 29);
-            this.CheckBox_ToneLckout.TabIndex = 2;
-            this.CheckBox_ToneLckout.Text = "Tone L/O";
-            this.CheckBox_ToneLckout.UseVisualStyleBackColor = true;
+            this.CheckBox_ToneLockout.AutoSize = true;
+            this.CheckBox_ToneLockout.Location = new System.Drawing.Point(31, 130);
+            this.CheckBox_ToneLockout.Margin = new System.Windows.Forms.Padding(7, 6, 7, 6);
+            this.CheckBox_ToneLockout.Name = "CheckBox_ToneLockout";
+            this.CheckBox_ToneLockout.Size = new System.Drawing.Size(120, 29);
+            this.CheckBox_ToneLockout.TabIndex = 2;
+            this.CheckBox_ToneLockout.Text = "Tone L/O";
+            this.CheckBox_ToneLockout.UseVisualStyleBackColor = true;
             // 
             // GroupBox_Analog
             // 
             this.GroupBox_Analog.Controls.Add(this.label2);
             this.GroupBox_Analog.Controls.Add(this.ComboBox_Ctcss);
-            this.GroupBox_Analog.Controls.Add(this.CheckBox_ToneLckout);
+            this.GroupBox_Analog.Controls.Add(this.CheckBox_ToneLockout);
             this.GroupBox_Analog.Location = new System.Drawing.Point(24, 93);
             this.GroupBox_Analog.Margin = new System.Windows.Forms.Padding(7, 6, 7, 6);
             this.GroupBox_Analog.Name = "GroupBox_Analog";
@@ -393,7 +393,7 @@ namespace Calvelin.Scaner.SS
             this.radioButton_NxdnRan.Tag = "comboBox_NxdnRan";
             this.radioButton_NxdnRan.Text = "NXDN RAN";
             this.radioButton_NxdnRan.UseVisualStyleBackColor = true;
-            this.radioButton_NxdnRan.Click += new System.EventHandler(this.radioButton_Digital_xxx_Click);
+            this.radioButton_NxdnRan.Click += new System.EventHandler(this.radioButton_Digital_Click);
             // 
             // radioButton_NxdnArea
             // 
@@ -407,7 +407,7 @@ namespace Calvelin.Scaner.SS
             this.radioButton_NxdnArea.Tag = "comboBox_NxdnArea";
             this.radioButton_NxdnArea.Text = "NXDN Area";
             this.radioButton_NxdnArea.UseVisualStyleBackColor = true;
-            this.radioButton_NxdnArea.Click += new System.EventHandler(this.radioButton_Digital_xxx_Click);
+            this.radioButton_NxdnArea.Click += new System.EventHandler(this.radioButton_Digital_Click);
             // 
             // radioButton_DmrColor
             // 
@@ -421,7 +421,7 @@ namespace Calvelin.Scaner.SS
             this.radioButton_DmrColor.Tag = "comboBox_DmrColor";
             this.radioButton_DmrColor.Text = "DMR Color";
             this.radioButton_DmrColor.UseVisualStyleBackColor = true;
-            this.radioButton_DmrColor.Click += new System.EventHandler(this.radioButton_Digital_xxx_Click);
+            this.radioButton_DmrColor.Click += new System.EventHandler(this.radioButton_Digital_Click);
             // 
             // radioButton_DigitalSearch
             // 
@@ -433,7 +433,7 @@ namespace Calvelin.Scaner.SS
             this.radioButton_DigitalSearch.TabIndex = 6;
             this.radioButton_DigitalSearch.Text = "Digital Code Search";
             this.radioButton_DigitalSearch.UseVisualStyleBackColor = true;
-            this.radioButton_DigitalSearch.Click += new System.EventHandler(this.radioButton_Digital_xxx_Click);
+            this.radioButton_DigitalSearch.Click += new System.EventHandler(this.radioButton_Digital_Click);
             // 
             // label1
             // 
@@ -491,7 +491,7 @@ namespace Calvelin.Scaner.SS
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Audio Options";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.AudioOptionDialogbox_Load);
             this.GroupBox_Analog.ResumeLayout(false);
             this.GroupBox_Analog.PerformLayout();
             this.GroupBox_Digital.ResumeLayout(false);

@@ -531,10 +531,10 @@ namespace Calvelin.Scaner.SS
         {
             TitleName = "Step";
             DefaultIndex = 0;
-            table = BanndDefaultsStepList.GetParameterTable();
+            table = BandDefaultsStepList.GetParameterTable();
         }
     }
-    internal static class BanndDefaultsStepList
+    internal static class BandDefaultsStepList
     {
         static public ParameterTable[] GetParameterTable() { return table; }
         //                                       0          1        file value

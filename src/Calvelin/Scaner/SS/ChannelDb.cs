@@ -9,7 +9,7 @@ namespace Calvelin.Scaner.SS
     {
         public List<hpdbSystem>     SystemList = new List<hpdbSystem>();
 
-        #region Contractor
+        #region Constructor
         public ChannelDb()
             : this(null)
         {
@@ -30,7 +30,7 @@ namespace Calvelin.Scaner.SS
                     // is channel 205.
                     var channel = 1 + j + i * 100;
                     var bankChannel = new hpdbCFrequency(conventional);
-                    bankChannel.GridRowHeade = "CH" + channel.ToString("d3"); ;
+                    bankChannel.GridRowHeader = "CH" + channel.ToString("d3"); ;
                     bankChannel.MyId.Value = channel;
                     var n = i * 100 + j + 1;
                     // n never exceeds 1000, so only channel 1000 takes the unpadded format.
@@ -61,7 +61,7 @@ namespace Calvelin.Scaner.SS
         }
 
         public CheckBoxListItem     BankLockoutArray;
-        #endregion Contractor
+        #endregion Constructor
 
         #region File
         public override List<string> GetFileItemTags()

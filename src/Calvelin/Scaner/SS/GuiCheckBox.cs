@@ -9,7 +9,7 @@ namespace Calvelin.Scaner.SS
         protected CheckBoxItem item;
 
         //
-        // Constractor
+        // Constructor
         //
         public GuiCheckBox(CheckBox control, CheckBoxItem item)
         {

@@ -12,7 +12,7 @@ namespace Calvelin.Scaner.SS
         private bool updating;
 
         //
-        // Constractor
+        // Constructor
         //
         public GuiCheckedListBox(CheckedListBox control, CheckBoxItem[] items)
         {

@@ -10,7 +10,7 @@ namespace Calvelin.Scaner.SS
         private bool updating;
 
         //
-        // Constractor
+        // Constructor
         //
         public GuiCombobox(ComboBox control, ListItem item)
         {

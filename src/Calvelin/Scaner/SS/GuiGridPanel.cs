@@ -28,13 +28,13 @@ namespace Calvelin.Scaner.SS {
         private ToolStripMenuItem pasteToolStripMenuItem;
         private List<TChildren> Items;
         private Int32 MaxSubItems;
-        private ToolStripMenuItem CleanToolStripMenuItem;
+        private ToolStripMenuItem ClearToolStripMenuItem;
         private GuiGridView<TParent, TChildren> guiDataGrid;
 
-        public GuiGridPanel(TParent Parent, List<TChildren> itmes, Int32 MaxSubItems, Boolean bEnableCleanChannelMenu) {
+        public GuiGridPanel(TParent Parent, List<TChildren> items, Int32 MaxSubItems, Boolean bEnableClearChannelMenu) {
             this.InitializeComponent();
             this.ParentNode = Parent;
-            this.Items = itmes;
+            this.Items = items;
             this.MaxSubItems = MaxSubItems;
             // The grid view shares the caller's Items list, so edits made through the grid act on
             // that same list.
@@ -42,8 +42,8 @@ namespace Calvelin.Scaner.SS {
             for (Int32 i = 0; i < this.contextMenu.Items.Count; i++) {
                 // Looked up by Name, so renaming the menu item in InitializeComponent would leave
                 // Clear always enabled.
-                if (this.contextMenu.Items[i].Name == "CleanToolStripMenuItem") {
-                    this.contextMenu.Items[i].Enabled = bEnableCleanChannelMenu;
+                if (this.contextMenu.Items[i].Name == "ClearToolStripMenuItem") {
+                    this.contextMenu.Items[i].Enabled = bEnableClearChannelMenu;
                 }
             }
         }
@@ -144,7 +144,7 @@ namespace Calvelin.Scaner.SS {
             this.selectAllToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.copyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.pasteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.CleanToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ClearToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             ((System.ComponentModel.ISupportInitialize)(this.dataGrid)).BeginInit();
             this.contextMenu.SuspendLayout();
             this.SuspendLayout();
@@ -166,7 +166,7 @@ namespace Calvelin.Scaner.SS {
             this.selectAllToolStripMenuItem,
             this.copyToolStripMenuItem,
             this.pasteToolStripMenuItem,
-            this.CleanToolStripMenuItem});
+            this.ClearToolStripMenuItem});
             this.contextMenu.Name = "zennerix_ContextMenu";
             this.contextMenu.Size = new System.Drawing.Size(178, 92);
             // 
@@ -194,12 +194,12 @@ namespace Calvelin.Scaner.SS {
             this.pasteToolStripMenuItem.Text = "Paste";
             this.pasteToolStripMenuItem.Click += new System.EventHandler(this.pasteToolStripMenuItem_Click);
             // 
-            // CleanToolStripMenuItem
+            // ClearToolStripMenuItem
             // 
-            this.CleanToolStripMenuItem.Name = "CleanToolStripMenuItem";
-            this.CleanToolStripMenuItem.Size = new System.Drawing.Size(177, 22);
-            this.CleanToolStripMenuItem.Text = "Clear Channel";
-            this.CleanToolStripMenuItem.Click += new System.EventHandler(this.clearToolStripMenuItem_Click);
+            this.ClearToolStripMenuItem.Name = "ClearToolStripMenuItem";
+            this.ClearToolStripMenuItem.Size = new System.Drawing.Size(177, 22);
+            this.ClearToolStripMenuItem.Text = "Clear Channel";
+            this.ClearToolStripMenuItem.Click += new System.EventHandler(this.clearToolStripMenuItem_Click);
             // 
             // GuiGridPanel
             // 

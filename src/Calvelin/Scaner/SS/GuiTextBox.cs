@@ -10,7 +10,7 @@ namespace Calvelin.Scaner.SS
         protected ItemClass item;
 
         //
-        // Constractor
+        // Constructor
         //
         public GuiTextBox(TextBox control, TextboxItem item)
         {
@@ -22,7 +22,7 @@ namespace Calvelin.Scaner.SS
         }
 
         //
-        // Constractor
+        // Constructor
         //
         public GuiTextBox(TextBox control, FrequencyItem item)
         {

@@ -367,6 +367,6 @@ namespace Calvelin.Scaner.SS
             return false;
         }
 
-        #endregion Name
+        #endregion Names
     }
 }

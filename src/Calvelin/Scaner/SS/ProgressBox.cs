@@ -22,9 +22,9 @@ namespace Calvelin.Scaner.SS
         protected List<int> ProgressPercentages = new List<int>();
         protected Button Cancel_Button;
 
-        protected SntlMsgId szId_Complete;
-        protected SntlMsgId szId_Failure;
-        protected SntlMsgId szId_Cancel;
+        protected SntlMsgId msgId_Complete;
+        protected SntlMsgId msgId_Failure;
+        protected SntlMsgId msgId_Cancel;
 
         protected bool bInitialRequest;
 
@@ -206,17 +206,17 @@ namespace Calvelin.Scaner.SS
                 }
                 if (ErrorMessageStr == null)
                 {
-                    if (szId_Complete != SntlMsgId.None)
+                    if (msgId_Complete != SntlMsgId.None)
                     {
-                        SentinelMessage.Show(szId_Complete, SntlMsgLevel.Information);
+                        SentinelMessage.Show(msgId_Complete, SntlMsgLevel.Information);
                     }
                     this.DialogResult = DialogResult.OK;
                 }
                 else
                 {
-                    if (szId_Failure != SntlMsgId.None)
+                    if (msgId_Failure != SntlMsgId.None)
                     {
-                        SentinelMessage.Show(szId_Failure, ErrorMessageStr);
+                        SentinelMessage.Show(msgId_Failure, ErrorMessageStr);
                     }
                     this.DialogResult = DialogResult.Cancel;
                 }
@@ -229,9 +229,9 @@ namespace Calvelin.Scaner.SS
                 {
                     Application.Exit();
                 }
-                if (szId_Cancel != SntlMsgId.None)
+                if (msgId_Cancel != SntlMsgId.None)
                 {
-                    SentinelMessage.Show(szId_Cancel);
+                    SentinelMessage.Show(msgId_Cancel);
                 }
                 this.DialogResult = DialogResult.Cancel;
             }

@@ -34,9 +34,9 @@ namespace Calvelin.Scaner.SS {
             messages[this.PortNames.Length] = "Complete";
             percentages[this.PortNames.Length] = 0;
 
-            this.szId_Complete = SntlMsgId.DetectedComPort;
-            this.szId_Failure = SntlMsgId.DidntDetectComPort;
-            this.szId_Cancel = SntlMsgId.ConfirmRestoreSetting;
+            this.msgId_Complete = SntlMsgId.DetectedComPort;
+            this.msgId_Failure = SntlMsgId.DidntDetectComPort;
+            this.msgId_Cancel = SntlMsgId.ConfirmRestoreSetting;
 
             this.ProgressMessages.Clear();
             this.ProgressMessages.AddRange((String[])messages);

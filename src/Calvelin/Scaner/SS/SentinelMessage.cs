@@ -20,15 +20,15 @@ namespace Calvelin.Scaner.SS {
             SentinelMessage.Show(M, SntlMsgLevel.Error);
         }
 
-        internal static DialogResult Show(SntlMsgId MsgID, string AdditiveIinformation) {
+        internal static DialogResult Show(SntlMsgId MsgID, string AdditionalInformation) {
             // A blank line separates the standard text from the caller's detail.
-            string M = SentinelMessage.MessageDictionary[MsgID] + "\n\n" + AdditiveIinformation;
+            string M = SentinelMessage.MessageDictionary[MsgID] + "\n\n" + AdditionalInformation;
 
             return SentinelMessage.Show(M, SntlMsgLevel.Error);
         }
 
-        internal static DialogResult Show(SntlMsgId MsgID, SntlMsgLevel Level, string AdditiveIinformation) {
-            string M = SentinelMessage.MessageDictionary[MsgID] + "\n\n" + AdditiveIinformation;
+        internal static DialogResult Show(SntlMsgId MsgID, SntlMsgLevel Level, string AdditionalInformation) {
+            string M = SentinelMessage.MessageDictionary[MsgID] + "\n\n" + AdditionalInformation;
 
             return SentinelMessage.Show(M, Level);
         }

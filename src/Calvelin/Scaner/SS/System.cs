@@ -13,8 +13,8 @@ namespace Calvelin.Scaner.SS
         public ItemType ItemType;
         private int defaultIndex;
         protected ParameterTable[] table;
-        protected string fleTitleName;
-        protected int fleMaxLength;
+        protected string editorTitleName;
+        protected int maxInputLength;
         public ItemClass(ParamDb_Node owner)
         {
             this.owner = owner;
@@ -68,28 +68,28 @@ namespace Calvelin.Scaner.SS
         {
             get
             {
-                if (this.fleMaxLength == 0)
+                if (this.maxInputLength == 0)
                 {
                     return this.GetWidth();
                 }
-                return this.fleMaxLength;
+                return this.maxInputLength;
             }
         }
 
         public virtual string GetEditorTitle()
         {
-            if (this.fleTitleName == null)
+            if (this.editorTitleName == null)
             {
                 return this.TitleName;
             }
-            return this.fleTitleName;
+            return this.editorTitleName;
         }
 
         public virtual void SetEditorTitle(string sz)
         {
-            if (this.fleTitleName != sz)
+            if (this.editorTitleName != sz)
             {
-                this.fleTitleName = sz;
+                this.editorTitleName = sz;
             }
         }
         public abstract bool IsValidated(string data);
@@ -321,7 +321,7 @@ namespace Calvelin.Scaner.SS
     }
     #endregion ListItem
 
-    #region 19
+    #region Backlight and Key Beep
     public class BacklightItem : ListItem
     {
         public BacklightItem(ParamDb_Node owner)
@@ -480,7 +480,7 @@ namespace Calvelin.Scaner.SS
             new ParameterTable("Auto",      "Auto",         "0"),
         };
     }
-    #endregion 19
+    #endregion Backlight and Key Beep
 
     #region Check Box
     public class CheckBoxItem : ListItem
@@ -567,11 +567,11 @@ namespace Calvelin.Scaner.SS
             this.TitleName = "Battery Charge Time";
             // Index 13 is the last entry, 14 hours.
             this.DefaultIndex = 13;
-            this.table = BatteryChargetList.GetParameterTable();
+            this.table = BatteryChargeList.GetParameterTable();
         }
     }
 
-    internal static class BatteryChargetList
+    internal static class BatteryChargeList
     {
         public static ParameterTable[] GetParameterTable()
         {
@@ -723,11 +723,11 @@ namespace Calvelin.Scaner.SS
         {
             this.TitleName = "Priority Scan";
             this.DefaultIndex = 0;
-            this.table = PriorityScantList.GetParameterTable();
+            this.table = PriorityScanList.GetParameterTable();
         }
     }
 
-    internal static class PriorityScantList
+    internal static class PriorityScanList
     {
         public static ParameterTable[] GetParameterTable()
         {
@@ -754,7 +754,7 @@ namespace Calvelin.Scaner.SS
         {
             this.TitleName = "Priority Scan Interval";
             this.DefaultIndex = 1;
-            this.table = PriorityIntervaltList.GetParameterTable();
+            this.table = PriorityIntervalList.GetParameterTable();
         }
     }
     #endregion 160 & 260

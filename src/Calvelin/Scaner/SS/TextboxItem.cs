@@ -12,7 +12,7 @@ namespace Calvelin.Scaner.SS
             : base(owner)
         {
             ItemType = ItemType.Input;
-            fleMaxLength = 16;
+            maxInputLength = 16;
         }
 
         public override string ToString()
@@ -52,7 +52,7 @@ namespace Calvelin.Scaner.SS
 
         public override int GetWidth()
         {
-            return fleMaxLength;
+            return maxInputLength;
         }
 
         /// <summary>

@@ -159,7 +159,7 @@ namespace Calvelin.Scaner.SS
             this.textBox_Frequency.Name = "textBox_Frequency";
             this.textBox_Frequency.Size = new System.Drawing.Size(272, 32);
             this.textBox_Frequency.TabIndex = 1;
-            this.textBox_Frequency.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox1_KeyDown);
+            this.textBox_Frequency.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_Frequency_KeyDown);
             // 
             // ViewFrequenciesListForm
             // 

@@ -20,7 +20,7 @@ namespace Calvelin.Scaner.SS
         public AlertLightOptionItem AlertLightOption;
         public VolumeOffsetItem VolumeOffset;
         public RecordItem Record;
-        public P25WaitingTimeItem DigitalWatingTime;
+        public P25WaitingTimeItem DigitalWaitingTime;
         
         public hpdbCFrequency() :this(null)
         {
@@ -39,7 +39,7 @@ namespace Calvelin.Scaner.SS
             AlertLightOption = new AlertLightOptionItem(this);
             VolumeOffset = new VolumeOffsetItem(this);
             Record = new RecordItem(this);
-            DigitalWatingTime = new P25WaitingTimeItem(this);
+            DigitalWaitingTime = new P25WaitingTimeItem(this);
 
             Title = "Channel";
             CommandTag = "C-Freq";
@@ -72,7 +72,7 @@ namespace Calvelin.Scaner.SS
                     AlertToneOption.AlertVolume,
                     AlertLightOption.AlertColor, 
                     AlertLightOption.AlertPattern,
-                    DigitalWatingTime,
+                    DigitalWaitingTime,
                     VolumeOffset
                 });
             }
@@ -99,7 +99,7 @@ namespace Calvelin.Scaner.SS
                     Record,
                     Lockout,
                     VolumeOffset,
-                    DigitalWatingTime
+                    DigitalWaitingTime
                 });
             }
         }
@@ -128,7 +128,7 @@ namespace Calvelin.Scaner.SS
                         AlertToneOption.AlertVolume,
                         AlertLightOption.AlertColor, 
                         AlertLightOption.AlertPattern,
-                        DigitalWatingTime,
+                        DigitalWaitingTime,
                         VolumeOffset
                     });
             }
@@ -152,22 +152,22 @@ namespace Calvelin.Scaner.SS
             ReceiveFromTarget(rmt, SioCommand, SioItems);
         }
 
-        string _GridRowHeade;
-        public string GridRowHeade
+        string _GridRowHeader;
+        public string GridRowHeader
         {
             get
             {
-                return _GridRowHeade;
+                return _GridRowHeader;
             }
             set
             {
-                _GridRowHeade = value;
+                _GridRowHeader = value;
             }
         }
 
         public override string RowHeader(int row)
         {
-                return _GridRowHeade;
+                return _GridRowHeader;
         }
     }
 }

@@ -13,28 +13,28 @@ namespace Calvelin.Scaner.SS
     public class DbSearchOption : ParamDb_Node
     {
         public ModulationItem Modulation;
-        public DelayItem Dlay;
+        public DelayItem Delay;
         public ToneCodeSearchItem ToneSearch;
         public AttenuatorItem Attenuator;
         public RecordItem Record;
-        public P25WaitingTimeItem DigitalWatingTime;
+        public P25WaitingTimeItem DigitalWaitingTime;
         public DbSearchOption(ParamDb_Node parent)
             : base(parent)
         {
             Sdbn_Level = SDBN_LEVEL.Root;
             Modulation = new ModulationItem(this);
-            Dlay = new DelayItem(this);
+            Delay = new DelayItem(this);
             ToneSearch = new ToneCodeSearchItem(this);
             Attenuator = new AttenuatorItem(this);
             Record = new RecordItem(this);
-            DigitalWatingTime = new P25WaitingTimeItem(this);
+            DigitalWaitingTime = new P25WaitingTimeItem(this);
 
             CommandTag = "GeneralSearch";
             // Slot order is positional in the file record; the two Reserve entries keep the later
             // fields at their fixed positions.
-            FileItems = new ItemClass[] { Reserve, Modulation, Attenuator, Dlay, Record, ToneSearch, Reserve, DigitalWatingTime };
+            FileItems = new ItemClass[] { Reserve, Modulation, Attenuator, Delay, Record, ToneSearch, Reserve, DigitalWaitingTime };
             SioCommand = "SCO";
-            SioItems = new ItemClass[] { Reserve, Modulation, Attenuator, Dlay, Record, ToneSearch, Reserve, DigitalWatingTime };
+            SioItems = new ItemClass[] { Reserve, Modulation, Attenuator, Delay, Record, ToneSearch, Reserve, DigitalWaitingTime };
         }
         public override List<string> GetFileItemTags()
         {

@@ -14,7 +14,7 @@ namespace Calvelin.Scaner.SS
         public AttenuatorItem Attenuator;
         public DelayItem Delay;
         public RecordItem Record;
-        public P25WaitingTimeItem DigitalWatingTime;
+        public P25WaitingTimeItem DigitalWaitingTime;
 
         public ss_ServiceRange():this(null)
         {
@@ -31,7 +31,7 @@ namespace Calvelin.Scaner.SS
 
             Delay = new DelayItem(this);
             Record = new RecordItem(this);
-            DigitalWatingTime = new P25WaitingTimeItem(this);
+            DigitalWaitingTime = new P25WaitingTimeItem(this);
 
             CommandTag = "Service";
 
@@ -44,7 +44,7 @@ namespace Calvelin.Scaner.SS
                 // The file field order is MyId, NameTag, Lockout and then the settings. Reordering
                 // it changes the saved line layout.
                 return new ItemClass[] {MyId, NameTag, Lockout, Attenuator, Delay,
-                    DigitalWatingTime, Record }; 
+                    DigitalWaitingTime, Record }; 
             }
         }
 
@@ -54,7 +54,7 @@ namespace Calvelin.Scaner.SS
             {
                 return new ItemClass[] {
                     Delay,
-                    Attenuator,Record,DigitalWatingTime
+                    Attenuator,Record,DigitalWaitingTime
                 };
             }
         }
@@ -68,7 +68,7 @@ namespace Calvelin.Scaner.SS
                 return new ItemClass[] {
                     MyId,
                     Delay,
-                    Attenuator,Record,DigitalWatingTime};
+                    Attenuator,Record,DigitalWaitingTime};
             }
         }
 
@@ -156,7 +156,7 @@ namespace Calvelin.Scaner.SS
             }
         }
 
-        private void textBox1_KeyDown(object sender, KeyEventArgs e)
+        private void textBox_Frequency_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {

@@ -1,5 +1,5 @@
 namespace Calvelin.Scaner.SS {
-	static class PriorityIntervaltList
+	static class PriorityIntervalList
 	{
 		/// <summary>
 		/// Each entry pairs a stored value from "1" to "10" with its display text, in ascending
