@@ -240,7 +240,7 @@ namespace Calvelin.Scaner.SS
             comboBox_NxdnArea.Enabled = false;
             comboBox_NxdnRan.Enabled = false;
             // This handler is wired only to the four radio buttons registered in table.
-            ComboBox combo_box = table[sender as RadioButton];
+            ComboBox combo_box = table[radio];
             if (combo_box != null)
                 combo_box.Enabled = true;
         }

@@ -34,9 +34,7 @@ namespace Calvelin.Scaner.SS
         /// </summary>
         public override string ToFileString()
         {
-            string sge1 = "";
-
-            return sge1;
+            return "";
         }
 
         public override void FromFile(string sz)

@@ -204,8 +204,7 @@ namespace Calvelin.Scaner.SS
             // "162.5500".
             uint LowFreq = ( Frequency % 1000000 ) / 100;
 
-            string sRc = string.Format("{0:D}.{1:D4}", HighFreq, LowFreq);
-            return sRc;
+            return string.Format("{0:D}.{1:D4}", HighFreq, LowFreq);
         }
 
         public override string ToFileString()
@@ -220,8 +219,7 @@ namespace Calvelin.Scaner.SS
                 sz = "0";
             }
             uint val;
-            bool bRc = UInt32.TryParse(sz, out val);
-            if (bRc == true)
+            if (UInt32.TryParse(sz, out val))
             {
                 Frequency = val;
             }
@@ -233,11 +231,9 @@ namespace Calvelin.Scaner.SS
 
         public override string ToRmtString()
         {
-            string sRc;
             // Dividing by 100 truncates, so any value below 100 Hz is lost on a round trip through
             // the remote format. For example, 162550000 is sent as "01625500".
-            sRc = (Frequency / 100).ToString( "D8" );	// remote format, Hz to 100's Hz
-            return sRc;
+            return (Frequency / 100).ToString( "D8" );	// remote format, Hz to 100's Hz
         }
 
         public override void FromRmt(string a)
@@ -364,9 +360,8 @@ namespace Calvelin.Scaner.SS
             uint HighFreq = Frequency / 10;
             uint LowFreq = Frequency % 10;
 
-            string sRc = string.Format("{0:D}.{1:D1}",
+            return string.Format("{0:D}.{1:D1}",
                 HighFreq, LowFreq);
-            return sRc;
         }
 
         public override string ToFileString()
@@ -381,8 +376,7 @@ namespace Calvelin.Scaner.SS
                 sz = "0";
             }
             uint val;
-            bool bRc = UInt32.TryParse(sz, out val);
-            if (bRc == true)
+            if (UInt32.TryParse(sz, out val))
             {
                 Frequency = val;
             }

@@ -30,17 +30,17 @@ namespace Calvelin.Scaner.SS
                     // is channel 205.
                     var channel = 1 + j + i * 100;
                     var bankChannel = new hpdbCFrequency(conventional);
-                    bankChannel.GridRowHeader = "CH" + channel.ToString("d3"); ;
+                    bankChannel.GridRowHeader = "CH" + channel.ToString("d3");
                     bankChannel.MyId.Value = channel;
-                    var n = i * 100 + j + 1;
-                    // n never exceeds 1000, so only channel 1000 takes the unpadded format.
-                    if (n < 1000)
+                    // The channel number never exceeds 1000, so only channel 1000 takes the unpadded
+                    // format.
+                    if (channel < 1000)
                     {
-                        bankChannel.NameTag.FromFile(string.Format("Bank{0,2}- {1:000}", i + 1, n));
+                        bankChannel.NameTag.FromFile(string.Format("Bank{0,2}- {1:000}", i + 1, channel));
                     }
                     else
                     {
-                        bankChannel.NameTag.FromFile(string.Format("Bank{0,2}-{1}", i + 1, n));
+                        bankChannel.NameTag.FromFile(string.Format("Bank{0,2}-{1}", i + 1, channel));
                     }
                     conventional.ChannelList.Add(bankChannel);
                 }

@@ -64,8 +64,7 @@ namespace Calvelin.Scaner.SS {
 
                 List<List<string>> Tags = new List<List<string>>();
                 foreach (ParamDb_Node n in RootNodes) {
-                    List<string> tag = n.GetFileItemTags();
-                    Tags.Add(tag);
+                    Tags.Add(n.GetFileItemTags());
                 }
 
                 string Line;

@@ -29,8 +29,7 @@ namespace Calvelin.Scaner.SS
         /// </summary>
         public static bool IsValidated(decimal freq, bool Accept0MHz)
         {
-            uint value = ToUInt32(freq);
-            return IsValidated(value, Accept0MHz);
+            return IsValidated(ToUInt32(freq), Accept0MHz);
         }
 
         /// <summary>
@@ -73,8 +72,7 @@ namespace Calvelin.Scaner.SS
         //============================================================================
         public static bool InRange(decimal freq, bool Accept0MHz)
         {
-            uint value = ToUInt32(freq);
-            return InRange(value, Accept0MHz);
+            return InRange(ToUInt32(freq), Accept0MHz);
         }
 
         public static bool InRange(uint freq, bool Accept0MHz)
@@ -124,7 +122,7 @@ namespace Calvelin.Scaner.SS
 
         public static decimal ToDecimal(uint freq)
         {
-            return ((decimal)freq);
+            return freq;
         }
 
         /// <summary>

@@ -82,16 +82,15 @@ namespace Calvelin.Scaner.SS {
 
         private void copyToolStripMenuItem_Click(object sender, EventArgs e) {
             try {
-                DataGridView Grid = this.dataGrid;
                 // Commits the cell being edited so the copy includes its current value.
-                Grid.EndEdit();
+                this.dataGrid.EndEdit();
 
                 // If anything is not selected, the method will returns null.
-                if (Grid.GetClipboardContent() == null) {
+                if (this.dataGrid.GetClipboardContent() == null) {
                     throw new ApplicationException(SentinelMessage.GetMessage(SntlMsgId.ErrorNonSelectedCell));
                 }
 
-                Clipboard.SetDataObject(Grid.GetClipboardContent());
+                Clipboard.SetDataObject(this.dataGrid.GetClipboardContent());
             }
             catch (Exception f) {
                 SentinelMessage.Show(SntlMsgId.FailureCopy, f.Message);
@@ -112,14 +111,13 @@ namespace Calvelin.Scaner.SS {
             // Runs even if the paste failed, so rows that were partly pasted are still trimmed to
             // the limit.
             try {
-                DataGridView dgv = this.dataGrid;
-                if (dgv.Rows.Count > this.MaxSubItems) {
+                if (this.dataGrid.Rows.Count > this.MaxSubItems) {
                     // A throwaway instance, used only for its Title in the message.
                     TChildren Item = new TChildren();
                     String msg = "( Max " + Item.Title + " are "
                         + MaxSubItems.ToString() + ". )";
                     SentinelMessage.Show(SntlMsgId.OverLimit, msg);
-                    for (Int32 i = dgv.Rows.Count; i > this.MaxSubItems; i--) {
+                    for (Int32 i = this.dataGrid.Rows.Count; i > this.MaxSubItems; i--) {
                         this.guiDataGrid.Delete(i - 1);
                     }
                 }

@@ -52,9 +52,7 @@ namespace Calvelin.Scaner.SS
 
 
             // Uppercase hex with no prefix or padding, e.g. 255 gives "FF".
-            string sz = hex.ToString("X");
-
-            return sz;
+            return hex.ToString("X");
 
         }
 
@@ -145,9 +143,7 @@ namespace Calvelin.Scaner.SS
 
 
 
-            int width = System.Math.Max(szMax.Length, szMin.Length);
-
-            return width;
+            return System.Math.Max(szMax.Length, szMin.Length);
 
         }
 

@@ -174,11 +174,10 @@ namespace Calvelin.Scaner.SS
             }
             else
             {
-                int Offset = CurrentOffset;
                 // Indexing assumes a stage was reported before the first plain percentage and that
                 // it has a share. Otherwise this throws.
                 int lPercentages = ProgressPercentages[CurrentStage];
-                int Percent = Offset + (int)(lPercentages * e.ProgressPercentage / 100.0 + 0.5);        // 四捨五入的な計算式
+                int Percent = CurrentOffset + (int)(lPercentages * e.ProgressPercentage / 100.0 + 0.5);        // 四捨五入的な計算式
                 if (Percent > 100)
                 {
                     Percent = 100;

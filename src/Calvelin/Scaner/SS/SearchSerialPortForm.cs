@@ -39,10 +39,10 @@ namespace Calvelin.Scaner.SS {
             this.msgId_Cancel = SntlMsgId.ConfirmRestoreSetting;
 
             this.ProgressMessages.Clear();
-            this.ProgressMessages.AddRange((String[])messages);
+            this.ProgressMessages.AddRange(messages);
 
             ProgressPercentages.Clear();
-            this.ProgressPercentages.AddRange((Int32[])percentages);
+            this.ProgressPercentages.AddRange(percentages);
         }
 
         /// <summary>

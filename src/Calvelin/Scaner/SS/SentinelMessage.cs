@@ -48,12 +48,8 @@ namespace Calvelin.Scaner.SS {
         /// any level not listed falls through to Error.
         /// </summary>
         internal static DialogResult Show(string Message, SntlMsgLevel Level) {
-            string Text;
             MessageBoxButtons NewButtons;
             MessageBoxIcon NewIcon;
-            DialogResult result;
-
-            Text = Settings.ApplicationName;
 
             switch (Level)
             {
@@ -79,8 +75,7 @@ namespace Calvelin.Scaner.SS {
                     break;
             }
 
-            result = MessageBox.Show(Message, Text, NewButtons, NewIcon);
-            return result;
+            return MessageBox.Show(Message, Settings.ApplicationName, NewButtons, NewIcon);
         }
 
         /// <summary>
@@ -100,9 +95,7 @@ namespace Calvelin.Scaner.SS {
                     Message = "Save changes to \"" + Filename + "\"?";
                 }
 
-                DialogResult result;
-                result = MessageBox.Show(Message, Settings.ApplicationName, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation);
-                return result;
+                return MessageBox.Show(Message, Settings.ApplicationName, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation);
             }
 
             return DialogResult.No;

@@ -27,10 +27,9 @@ namespace Calvelin.Scaner.SS
 
             foreach (char c in sz)
             {
-                int i = (int)c;
                 // Only printable ASCII from 32 (space) to 126 (~) passes. Tab, newline and
                 // anything above 126 fail.
-                if ((i < 32) || (i > 126))
+                if ((c < 32) || (c > 126))
                     return false;
             }
             return true;
