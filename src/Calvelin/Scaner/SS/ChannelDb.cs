@@ -21,14 +21,14 @@ namespace Calvelin.Scaner.SS
             Sdbn_Level = SDBN_LEVEL.Root;
 
             SystemList.Clear();
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < DEFINE.NumberOfScanBanks; i++)
             {
                 hpdbConventional conventional = new hpdbConventional(this);
-                for (int j = 0; j < 100; j++)
+                for (int j = 0; j < DEFINE.NumberOfChannelsPerBank; j++)
                 {
                     // Global channel number: bank i, slot j gives 1 + j + 100i, so bank 3 slot 4
                     // is channel 205.
-                    var channel = 1 + j + i * 100;
+                    var channel = 1 + j + i * DEFINE.NumberOfChannelsPerBank;
                     var bankChannel = new hpdbCFrequency(conventional);
                     bankChannel.GridRowHeader = "CH" + channel.ToString("d3");
                     bankChannel.MyId.Value = channel;
@@ -48,8 +48,8 @@ namespace Calvelin.Scaner.SS
             }
             // Each bank's lockout item is shared by reference with BankLockoutArray, so changing
             // one changes the other.
-            CheckBoxItem[] bands = new CheckBoxItem[10];
-            for (int i = 0; i < 10; i++)
+            CheckBoxItem[] bands = new CheckBoxItem[DEFINE.NumberOfScanBanks];
+            for (int i = 0; i < DEFINE.NumberOfScanBanks; i++)
             {
                 bands[i] = SystemList[i].Lockout;
                 SystemList[i].Lockout.Title = "Bank " + (1 + i).ToString();
@@ -116,7 +116,7 @@ namespace Calvelin.Scaner.SS
                                             System.ComponentModel.DoWorkEventArgs e,
                                             Remote rmt)
         {
-            int maxCount = 1000;
+            int maxCount = DEFINE.NumberOfScanChannels;
             int lastPercentage = 0;
             int count = 0;
             int percentage;
@@ -168,7 +168,7 @@ namespace Calvelin.Scaner.SS
                                            System.ComponentModel.DoWorkEventArgs e,
                                            Remote rmt)
         {
-            int maxCount = 1000;
+            int maxCount = DEFINE.NumberOfScanChannels;
             int lastPercentage = 0;
             int count = 0;
             int percentage;
@@ -214,7 +214,7 @@ namespace Calvelin.Scaner.SS
         #region PrivateMember
         private hpdbConventional GetBank(int index)
         {
-            if (1 <= index && index <= 10)
+            if (1 <= index && index <= DEFINE.MaxScanBankIndex)
             {
                 index--;
                 return this.SystemList[index] as hpdbConventional;
@@ -228,11 +228,11 @@ namespace Calvelin.Scaner.SS
         /// </summary>
         private hpdbCFrequency GetChannel(int index)
         {
-            if (1 <= index && index <= 1000)
+            if (1 <= index && index <= DEFINE.MaxChannelIndex)
             {
                 index--;
-                var bank = index / 100;
-                index -= bank * 100;
+                var bank = index / DEFINE.NumberOfChannelsPerBank;
+                index -= bank * DEFINE.NumberOfChannelsPerBank;
                 var conventional = this.SystemList[bank] as hpdbConventional;
                 return conventional.ChannelList[index];
             }

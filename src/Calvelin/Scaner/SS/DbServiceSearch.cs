@@ -76,7 +76,7 @@ namespace Calvelin.Scaner.SS
             Sdbn_Level = SDBN_LEVEL.Root;
             
             //ここでバンドの数だけ作っています
-            CheckBoxItem[] Bands = new CheckBoxItem[27];
+            CheckBoxItem[] Bands = new CheckBoxItem[DEFINE.NumberOfServiceRanges];
             // BCD260DN gets every band. Other models skip bands whose flag is false, such as id
             // 27. That skipping changes the list positions.
             for (int loop = 0; loop < ServiceRangeInfo.Length; loop++)

@@ -15,7 +15,7 @@ namespace Calvelin.Scaner.SS
             : base(parent)
         {
             Sdbn_Level = SDBN_LEVEL.Root;
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < DEFINE.NumberOfCustomBroadcastScreens; i++)
             {
                 ss_CustomBcsBand bsi = new ss_CustomBcsBand(this);
                 bsi.MyId.Value = i + 1;
@@ -61,7 +61,7 @@ namespace Calvelin.Scaner.SS
         }
         private ss_CustomBcsBand SearchBank(int bankno)
         {
-            if (1 <= bankno && bankno <= 10)
+            if (1 <= bankno && bankno <= DEFINE.MaxCustomBscIndex)
                 return Bands[bankno - 1];
             else
                 return null;

@@ -24,7 +24,7 @@ namespace Calvelin.Scaner.SS
         {
             List.Clear();
 
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < DEFINE.NumberOfWxSames; i++)
             {
                 ss_WxSameElement add = new ss_WxSameElement(this);
                 add.MyId.Value = i + 1;
@@ -58,7 +58,7 @@ namespace Calvelin.Scaner.SS
         }
         private ss_WxSameElement LookFor(int id_value)
         {
-            if ((1 <= id_value) && (id_value <= 5))
+            if ((1 <= id_value) && (id_value <= DEFINE.MaxWxSameGroupIndex))
                 return List[id_value - 1];
 
             return null;
