@@ -106,10 +106,10 @@ namespace BCD160DN_SS
             {
                 if (Parameter.Length > 1)
                 {
-                    ss_BandDefaultElement ddm = LookFor(Parameter[1]);
-                    if (ddm != null)
+                    ss_BandDefaultElement element = LookFor(Parameter[1]);
+                    if (element != null)
                     {
-                        ddm.ReadFile(CmdTag, Parameter);
+                        element.ReadFile(CmdTag, Parameter);
                     }
                 }
             }
