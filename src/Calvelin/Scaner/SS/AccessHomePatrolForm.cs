@@ -49,7 +49,7 @@ namespace Calvelin.Scaner.SS
         protected override void Setup()
         {
             this.Text = Settings.ApplicationName;
-            int[] agg;
+            int[] percentages;
             string[] messages;
             if (bWriteMode)
 			{
@@ -64,7 +64,7 @@ namespace Calvelin.Scaner.SS
                     "Complete"};
                 // Weights for each stage, one per message, in the same order as messages. The
                 // write weights total 100, with the final 60 given to the last write stage.
-                agg = new int[] { 3,10,   2, 2, 1, 2, 2, 8, 5, 1, 1, 1, 1, 1, 60, 0 };
+                percentages = new int[] { 3,10,   2, 2, 1, 2, 2, 8, 5, 1, 1, 1, 1, 1, 60, 0 };
                 	 
                 msgId_Complete = SntlMsgId.CompleteWritingToTarget;
 				msgId_Failure = SntlMsgId.FailureWriteToTarget;
@@ -81,7 +81,7 @@ namespace Calvelin.Scaner.SS
 					"Reading from Scanner", 
                     "Complete" };
                 // The read weights also total 100, and the final read stage gets 77.
-                agg = new int[] { 5,1, 2, 1, 1, 1, 4, 2, 1, 1, 1, 1, 2,77, 0 };
+                percentages = new int[] { 5,1, 2, 1, 1, 1, 4, 2, 1, 1, 1, 1, 2,77, 0 };
                 msgId_Complete = SntlMsgId.CompleteReadingFormTarget;
 				msgId_Failure = SntlMsgId.FailureReadingFormTarget;
 				msgId_Cancel = SntlMsgId.ConfirmRestoreSetting;
@@ -90,7 +90,7 @@ namespace Calvelin.Scaner.SS
             ProgressMessages.Clear();
             ProgressMessages.AddRange(messages);
             ProgressPercentages.Clear();
-            ProgressPercentages.AddRange(agg);
+            ProgressPercentages.AddRange(percentages);
         }
 
 		public override void AsynchronizeMain(BackgroundWorker Worker, DoWorkEventArgs Event)

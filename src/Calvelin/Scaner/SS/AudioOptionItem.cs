@@ -107,7 +107,7 @@ namespace Calvelin.Scaner.SS
                 
                 if (itm.Length >= 2)
                 {
-                    string sge = itm[0] + " " + itm[1];
+                    string tone = itm[0] + " " + itm[1];
 
                     switch (itm[0])
                     {
@@ -115,7 +115,7 @@ namespace Calvelin.Scaner.SS
                         case "DCS":
                         case "CTCSS/DCS":
                             AudioType.FromFile("1");
-                            Successful = CtcssDcs.FromGui(sge);
+                            Successful = CtcssDcs.FromGui(tone);
                             // With only two words, lockout keeps its earlier value rather than
                             // being cleared.
                             if (itm.Length >= 3)

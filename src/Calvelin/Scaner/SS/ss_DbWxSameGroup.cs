@@ -41,10 +41,10 @@ namespace Calvelin.Scaner.SS
                 // IDs that do not parse or fall outside 1 to 5 are ignored.
                 if ((Parameter.Length > 1) && int.TryParse(Parameter[1], out id))
                 {
-                    ss_WxSameElement ddm = LookFor(id);
-                    if (ddm != null)
+                    ss_WxSameElement element = LookFor(id);
+                    if (element != null)
                     {
-                        ddm.ReadFile(CmdTag, Parameter);
+                        element.ReadFile(CmdTag, Parameter);
                     }
                 }
             }
@@ -69,26 +69,26 @@ namespace Calvelin.Scaner.SS
         /// </summary>
         public override void ReadFromTarget(BackgroundWorker worker, DoWorkEventArgs e, Remote rmt)
         {
-            foreach (ss_WxSameElement bde in List)
+            foreach (ss_WxSameElement element in List)
             {
                 if (worker.CancellationPending)
                 {
                     e.Cancel = true;
                     return;
                 }
-                bde.ReadFromTarget(worker, e, rmt);
+                element.ReadFromTarget(worker, e, rmt);
             }
         }
         public override void WriteToTarget(BackgroundWorker worker, DoWorkEventArgs e, Remote rmt)
         {
-            foreach (ss_WxSameElement bde in List)
+            foreach (ss_WxSameElement element in List)
             {
                 if (worker.CancellationPending)
                 {
                     e.Cancel = true;
                     return;
                 }
-                bde.WriteToTarget(worker, e, rmt);
+                element.WriteToTarget(worker, e, rmt);
             }
         }
 
