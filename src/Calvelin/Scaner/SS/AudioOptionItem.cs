@@ -75,7 +75,7 @@ namespace Calvelin.Scaner.SS
             return ToString();
         }
 
-        public override bool FromGui(string sz)         //when OK dialog to update screen..Auido
+        public override bool FromGui(string sz)         //when OK dialog to update screen..Audio
         {
             string old;
 

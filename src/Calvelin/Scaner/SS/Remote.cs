@@ -260,18 +260,18 @@ namespace Calvelin.Scaner.SS
         {
             bool OkMessage = true;
             String Line = ComPort.ReadLine();
-            string[] Datas = Line.Split(',');
+            string[] Fields = Line.Split(',');
             // 正常応答か？
             if (bCheckResponse)
             {
                 // Assignment, not comparison: fewer than 2 fields already makes the reply not OK.
-                if (OkMessage = (Datas.Length >= 2))
+                if (OkMessage = (Fields.Length >= 2))
                 {
-                    OkMessage = (Datas[1] == "OK");
+                    OkMessage = (Fields[1] == "OK");
                 }
             }
             Response.Clear();
-            Response.AddRange(Datas);
+            Response.AddRange(Fields);
             return OkMessage;
         }
     }
